@@ -1,0 +1,143 @@
+// Stand-in for Android's main (UI) thread and its looper: one thread that runs posted work in order,
+// with a SynchronizationContext so code after `await` comes back to it. Before Start() is called
+// (no host), posted work runs at once on the caller's thread.
+using System;
+using System.Collections.Generic;
+using System.Threading;
+
+namespace StandIn
+{
+	public static class UiThread
+	{
+		static readonly object gate = new object ();
+		static readonly Queue<Action> queue = new Queue<Action> ();
+		static readonly List<(DateTime due, Action action)> delayed = new List<(DateTime, Action)> ();
+		static Thread thread;
+		static int busy;
+
+		/// <summary>Async void methods started on the UI thread that have not finished yet.</summary>
+		public static int PendingOperations;
+
+		/// <summary>Shows an exception that escaped a posted action (on a device the app would crash).</summary>
+		public static Action<Exception> Crashed = ex => Console.WriteLine ("[crash] " + ex);
+
+		public static bool IsStarted => thread != null;
+		public static bool IsCurrent => Thread.CurrentThread == thread;
+
+		public static void Start ()
+		{
+			lock (gate) {
+				if (thread != null)
+					return;
+				thread = new Thread (Loop) { IsBackground = true, Name = "main" };
+			}
+			thread.Start ();
+		}
+
+		public static void Post (Action action) => PostDelayed (action, 0);
+
+		public static void PostDelayed (Action action, long delayMillis)
+		{
+			if (!IsStarted && delayMillis <= 0) {
+				action ();
+				return;
+			}
+			lock (gate) {
+				if (delayMillis <= 0)
+					queue.Enqueue (action);
+				else
+					delayed.Add ((DateTime.UtcNow.AddMilliseconds (delayMillis), action));
+				Monitor.PulseAll (gate);
+			}
+		}
+
+		/// <summary>Removes delayed work not yet run (Handler.removeCallbacks).</summary>
+		public static void Remove (Action action)
+		{
+			lock (gate)
+				delayed.RemoveAll (d => d.action == action);
+		}
+
+		/// <summary>Runs the action on the UI thread and waits for it; its exception is thrown to the caller.</summary>
+		public static void Invoke (Action action)
+		{
+			if (!IsStarted || IsCurrent) {
+				action ();
+				return;
+			}
+			Exception error = null;
+			using (var done = new ManualResetEventSlim ()) {
+				Post (() => {
+					try { action (); } catch (Exception ex) { error = ex; } finally { done.Set (); }
+				});
+				done.Wait ();
+			}
+			if (error != null)
+				throw new AggregateException (error).InnerException;
+		}
+
+		/// <summary>Waits until no work is queued or running and no async operation of the UI thread is pending
+		/// (delayed work such as timers does not count). False when the timeout passed first.</summary>
+		public static bool WaitIdle (int timeoutMillis)
+		{
+			var end = DateTime.UtcNow.AddMilliseconds (timeoutMillis);
+			int quiet = 0;
+			while (DateTime.UtcNow < end) {
+				bool idle;
+				lock (gate)
+					idle = queue.Count == 0 && busy == 0 && Volatile.Read (ref PendingOperations) == 0;
+				quiet = idle ? quiet + 1 : 0;
+				if (quiet >= 3)
+					return true;
+				Thread.Sleep (20);
+			}
+			return false;
+		}
+
+		static void Loop ()
+		{
+			SynchronizationContext.SetSynchronizationContext (new UiSynchronizationContext ());
+			while (true) {
+				Action next;
+				lock (gate) {
+					while (true) {
+						var now = DateTime.UtcNow;
+						int i = delayed.FindIndex (d => d.due <= now);
+						if (i >= 0) {
+							next = delayed [i].action;
+							delayed.RemoveAt (i);
+							break;
+						}
+						if (queue.Count > 0) {
+							next = queue.Dequeue ();
+							break;
+						}
+						var wait = delayed.Count == 0 ? 1000 : Math.Max (1, (int) (delayed [0].due - now).TotalMilliseconds);
+						foreach (var d in delayed)
+							wait = Math.Min (wait, Math.Max (1, (int) (d.due - now).TotalMilliseconds));
+						Monitor.Wait (gate, wait);
+					}
+					busy++;
+				}
+				try {
+					if (!ActivityThread.Killed)
+						next ();
+				} catch (ProcessKilledException) {
+				} catch (Exception ex) {
+					Crashed (ex);
+				} finally {
+					lock (gate) busy--;
+				}
+			}
+		}
+
+		sealed class UiSynchronizationContext : SynchronizationContext
+		{
+			public override void Post (SendOrPostCallback d, object state) => UiThread.Post (() => d (state));
+			public override void Send (SendOrPostCallback d, object state) => Invoke (() => d (state));
+			public override void OperationStarted () => Interlocked.Increment (ref PendingOperations);
+			public override void OperationCompleted () => Interlocked.Decrement (ref PendingOperations);
+			public override SynchronizationContext CreateCopy () => this;
+		}
+	}
+}
