@@ -117,13 +117,13 @@ namespace StandIn.AndroidDevice
 		}
 	}
 
-	sealed class LedManagerClass : JavaClass
+	public sealed class LedManagerClass : JavaClass
 	{
 		readonly LedClass leds;
 		/// <summary>The names of the LEDs that are lit.</summary>
 		public static readonly SortedSet<string> Lit = new SortedSet<string> ();
 
-		public LedManagerClass (LedClass leds) { this.leds = leds; }
+		internal LedManagerClass (LedClass leds) { this.leds = leds; }
 
 		public override object Invoke (JavaPeer self, string name, string signature, object [] args)
 		{
