@@ -14,7 +14,7 @@ namespace Com.Brinotia.Analyticsservice {
 		/// the managed wrapper, which owns it from then on.
 		/// </summary>
 		[global::Android.Runtime.Register ("asBinder", "()Landroid/os/IBinder;", "GetAsBinderHandler")]
-		public virtual global::Android.OS.IBinder? AsBinder ()
+		public virtual unsafe global::Android.OS.IBinder? AsBinder ()
 		{
 			// Every __id is the Java method name, a dot, and its JNI signature. It has to match
 			// the Register attribute above, or no method is found.

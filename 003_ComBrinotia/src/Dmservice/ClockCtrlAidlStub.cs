@@ -24,7 +24,7 @@ namespace Com.Brinotia.Dmservice {
 		protected ClockCtrlAidlStub (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.brinotia.dmservice']/class[@name='IClockCtrlAidl.Stub']/constructor[@name='IClockCtrlAidl.Stub' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ClockCtrlAidlStub () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ClockCtrlAidlStub () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means this managed object is being created for a Java object that
 			// already exists, and that Java object has bound itself before this body runs.

@@ -21,10 +21,10 @@ namespace Com.Brinotia.Dmservice {
 		/// parameters. TransferLocalRef hands the returned local reference to the wrapper, so it
 		/// must not be deleted here as well.
 		/// </summary>
-		public override unsafe Android.OS.Bundle ExternalStorageInfo {
+		public override unsafe global::Android.OS.Bundle ExternalStorageInfo {
 			[Register ("getExternalStorageInfo", "()Landroid/os/Bundle;", "GetGetExternalStorageInfoHandler")]
 			get {
-				return Java.Lang.Object.GetObject<Android.OS.Bundle> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getExternalStorageInfo.()Landroid/os/Bundle;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<global::Android.OS.Bundle> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getExternalStorageInfo.()Landroid/os/Bundle;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

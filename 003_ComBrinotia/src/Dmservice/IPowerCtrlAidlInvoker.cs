@@ -100,7 +100,7 @@ namespace Com.Brinotia.Dmservice {
 				id_RunFactoryReset = JNIEnv.GetMethodID (class_ref, "RunFactoryReset", "()Landroid/os/Bundle;");
 			// TransferLocalRef hands the returned local reference to the Bundle wrapper, so it is
 			// not deleted here.
-			return global::Java.Lang.Object.GetObject<Android.OS.Bundle> (JNIEnv.CallObjectMethod  (Handle, id_RunFactoryReset), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (JNIEnv.CallObjectMethod  (Handle, id_RunFactoryReset), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_RunReboot;
@@ -124,7 +124,7 @@ namespace Com.Brinotia.Dmservice {
 		{
 			if (id_RunReboot == IntPtr.Zero)
 				id_RunReboot = JNIEnv.GetMethodID (class_ref, "RunReboot", "()Landroid/os/Bundle;");
-			return global::Java.Lang.Object.GetObject<Android.OS.Bundle> (JNIEnv.CallObjectMethod  (Handle, id_RunReboot), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (JNIEnv.CallObjectMethod  (Handle, id_RunReboot), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_acquireWakeLock_Ljava_lang_String_J;
@@ -156,7 +156,7 @@ namespace Com.Brinotia.Dmservice {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
-			global::Android.OS.Bundle __ret = global::Java.Lang.Object.GetObject<Android.OS.Bundle> (JNIEnv.CallObjectMethod  (Handle, id_acquireWakeLock_Ljava_lang_String_J, __args), JniHandleOwnership.TransferLocalRef);
+			global::Android.OS.Bundle __ret = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (JNIEnv.CallObjectMethod  (Handle, id_acquireWakeLock_Ljava_lang_String_J, __args), JniHandleOwnership.TransferLocalRef);
 			// The Java string is freed only after the call returns, because the callee reads it
 			// through the argument array. Deleting it earlier would pass an invalid reference.
 			JNIEnv.DeleteLocalRef (native_p0);
@@ -188,7 +188,7 @@ namespace Com.Brinotia.Dmservice {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			global::Android.OS.Bundle __ret = global::Java.Lang.Object.GetObject<Android.OS.Bundle> (JNIEnv.CallObjectMethod  (Handle, id_releaseWakeLock_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Android.OS.Bundle __ret = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (JNIEnv.CallObjectMethod  (Handle, id_releaseWakeLock_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
@@ -214,7 +214,7 @@ namespace Com.Brinotia.Dmservice {
 		{
 			if (id_asBinder == IntPtr.Zero)
 				id_asBinder = JNIEnv.GetMethodID (class_ref, "asBinder", "()Landroid/os/IBinder;");
-			return global::Java.Lang.Object.GetObject<Android.OS.IBinder> (JNIEnv.CallObjectMethod  (Handle, id_asBinder), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallObjectMethod  (Handle, id_asBinder), JniHandleOwnership.TransferLocalRef);
 		}
 
 	}

@@ -9,25 +9,8 @@ namespace Com.Android.Settings
 	/// Every operation returns an android.os.Bundle produced on the Java side; the keys it holds
 	/// are defined by that service, not here.
 	/// </summary>
-	public interface IProgrammableKeyAidl : global::Android.OS.IInterface
+	public partial interface IProgrammableKeyAidl : global::Android.OS.IInterface
 	{
-		global::Android.OS.Bundle EnableKeymapping (bool p0);
-
-		global::Android.OS.Bundle ExportSettings (string p0);
-
-		global::Android.OS.Bundle GetKeymapping (string p0);
-
-		global::Android.OS.Bundle ImportSettings (string p0);
-
-		global::Android.OS.Bundle ResetKeymapping (string p0);
-
-		global::Android.OS.Bundle ResetSettings ();
-
-		/// <summary>
-		/// Argument order must match the Java signature: four strings, one boolean and three
-		/// Bundles in the positions shown; reordering breaks the descriptor lookup.
-		/// </summary>
-		global::Android.OS.Bundle SetKeymapping (string p0, string p1, bool p2, string p3, global::Android.OS.Bundle p4, string p5, global::Android.OS.Bundle p6, global::Android.OS.Bundle p7);
 	}
 
 	/// <summary>

@@ -1,13 +1,12 @@
 using System;
 using Android.Runtime;
-using Android.Views;
 using Android.OS;
 using Java.Interop;
 
 namespace Com.Android.Settings.Hijack
 {
 	[Register ("com/android/settings/hijack/IProgrammableKeyAidl$Stub", DoNotGenerateAcw=true)]
-	public abstract class ProgrammableKeyAidlStub : Android.OS.Binder, Com.Android.Settings.Hijack.IProgrammableKeyAidl
+	public abstract class ProgrammableKeyAidlStub : global::Android.OS.Binder, Com.Android.Settings.Hijack.IProgrammableKeyAidl
 	{
 		/// <summary>
 		/// Hides the inherited class_ref, so that this returns the JNI class of this Java type,
@@ -40,7 +39,7 @@ namespace Com.Android.Settings.Hijack
 		/// The class name here must match the Register name on the class. Otherwise method lookups
 		/// resolve against the wrong Java class.
 		/// </summary>
-		internal static readonly Java.Interop.JniPeerMembers _members = new Android.Runtime.XAPeerMembers ("com/android/settings/hijack/IProgrammableKeyAidl$Stub", typeof (ProgrammableKeyAidlStub));
+		internal static readonly Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/android/settings/hijack/IProgrammableKeyAidl$Stub", typeof (ProgrammableKeyAidlStub));
 
 		[Register (".ctor", "()V", "")]
 		public ProgrammableKeyAidlStub () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -100,7 +99,7 @@ namespace Com.Android.Settings.Hijack
 		/// that the returned wrapper takes over; a zero result yields null.
 		/// </summary>
 		[Register ("asInterface", "(Landroid/os/IBinder;)Lcom/android/settings/hijack/IProgrammableKeyAidl;", "")]
-		public static unsafe Com.Android.Settings.Hijack.IProgrammableKeyAidl? AsInterface (Android.OS.IBinder? p0)
+		public static unsafe Com.Android.Settings.Hijack.IProgrammableKeyAidl? AsInterface (global::Android.OS.IBinder? p0)
 		{
 			const string __id = "asInterface.(Landroid/os/IBinder;)Lcom/android/settings/hijack/IProgrammableKeyAidl;";
 			try {
@@ -135,8 +134,8 @@ namespace Com.Android.Settings.Hijack
 			var __this = Java.Lang.Object.GetObject<Com.Android.Settings.Hijack.ProgrammableKeyAidlStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Both parcels stay owned by the caller. The wrappers must not outlive this call's use
 			// of them on the Java side.
-			var p1 = Java.Lang.Object.GetObject<Android.OS.Parcel> (native_p1, JniHandleOwnership.DoNotTransfer);
-			var p2 = Java.Lang.Object.GetObject<Android.OS.Parcel> (native_p2, JniHandleOwnership.DoNotTransfer);
+			var p1 = Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p1, JniHandleOwnership.DoNotTransfer);
+			var p2 = Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p2, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.OnTransact (p0, p1, p2, p3);
 			return __ret;
 		}
@@ -149,7 +148,7 @@ namespace Com.Android.Settings.Hijack
 		/// Register attribute in this file.
 		/// </summary>
 		[Register ("onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", "GetOnTransact_ILandroid_os_Parcel_Landroid_os_Parcel_IHandler")]
-		public virtual unsafe bool OnTransact (int p0, Android.OS.Parcel? p1, Android.OS.Parcel? p2, int p3)
+		public virtual unsafe bool OnTransact (int p0, global::Android.OS.Parcel? p1, global::Android.OS.Parcel? p2, int p3)
 		{
 			// The id is the method name, a dot, then the JNI signature. It must match the Java
 			// method exactly, or the lookup fails when the call is made.
@@ -291,10 +290,10 @@ namespace Com.Android.Settings.Hijack
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			string? p3 = JNIEnv.GetString (native_p3, JniHandleOwnership.DoNotTransfer);
-			var p4 = Java.Lang.Object.GetObject<Android.OS.Bundle> (native_p4, JniHandleOwnership.DoNotTransfer);
+			var p4 = Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p4, JniHandleOwnership.DoNotTransfer);
 			string? p5 = JNIEnv.GetString (native_p5, JniHandleOwnership.DoNotTransfer);
-			var p6 = Java.Lang.Object.GetObject<Android.OS.Bundle> (native_p6, JniHandleOwnership.DoNotTransfer);
-			var p7 = Java.Lang.Object.GetObject<Android.OS.Bundle> (native_p7, JniHandleOwnership.DoNotTransfer);
+			var p6 = Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p6, JniHandleOwnership.DoNotTransfer);
+			var p7 = Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p7, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.SetKeymapping (p0, p1, p2, p3, p4, p5, p6, p7));
 		}
 		#pragma warning restore 0169
@@ -305,33 +304,33 @@ namespace Com.Android.Settings.Hijack
 		/// Java as a null reference.
 		/// </summary>
 		[Register ("setKeymapping", "(Ljava/lang/String;Ljava/lang/String;ZLjava/lang/String;Landroid/os/Bundle;Ljava/lang/String;Landroid/os/Bundle;Landroid/os/Bundle;)Landroid/os/Bundle;", "GetSetKeymapping_Ljava_lang_String_Ljava_lang_String_ZLjava_lang_String_Landroid_os_Bundle_Ljava_lang_String_Landroid_os_Bundle_Landroid_os_Bundle_Handler")]
-		public abstract Android.OS.Bundle? SetKeymapping (string? p0, string? p1, bool p2, string? p3, Android.OS.Bundle? p4, string? p5, Android.OS.Bundle? p6, Android.OS.Bundle? p7);
+		public abstract global::Android.OS.Bundle? SetKeymapping (string? p0, string? p1, bool p2, string? p3, global::Android.OS.Bundle? p4, string? p5, global::Android.OS.Bundle? p6, global::Android.OS.Bundle? p7);
 
 		[Register ("enableKeymapping", "(Z)Landroid/os/Bundle;", "GetEnableKeymapping_ZHandler")]
-		public abstract Android.OS.Bundle? EnableKeymapping (bool p0);
+		public abstract global::Android.OS.Bundle? EnableKeymapping (bool p0);
 
 		[Register ("exportSettings", "(Ljava/lang/String;)Landroid/os/Bundle;", "GetExportSettings_Ljava_lang_String_Handler")]
-		public abstract Android.OS.Bundle? ExportSettings (string? p0);
+		public abstract global::Android.OS.Bundle? ExportSettings (string? p0);
 
 		[Register ("getKeymapping", "(Ljava/lang/String;)Landroid/os/Bundle;", "GetGetKeymapping_Ljava_lang_String_Handler")]
-		public abstract Android.OS.Bundle? GetKeymapping (string? p0);
+		public abstract global::Android.OS.Bundle? GetKeymapping (string? p0);
 
 		[Register ("importSettings", "(Ljava/lang/String;)Landroid/os/Bundle;", "GetImportSettings_Ljava_lang_String_Handler")]
-		public abstract Android.OS.Bundle? ImportSettings (string? p0);
+		public abstract global::Android.OS.Bundle? ImportSettings (string? p0);
 
 		[Register ("resetKeymapping", "(Ljava/lang/String;)Landroid/os/Bundle;", "GetResetKeymapping_Ljava_lang_String_Handler")]
-		public abstract Android.OS.Bundle? ResetKeymapping (string? p0);
+		public abstract global::Android.OS.Bundle? ResetKeymapping (string? p0);
 
 		[Register ("resetSettings", "()Landroid/os/Bundle;", "GetResetSettingsHandler")]
-		public abstract Android.OS.Bundle? ResetSettings ();
+		public abstract global::Android.OS.Bundle? ResetSettings ();
 
 		[Register ("asBinder", "()Landroid/os/IBinder;", "GetAsBinderHandler")]
-		public virtual unsafe Android.OS.IBinder? AsBinder ()
+		public virtual unsafe global::Android.OS.IBinder? AsBinder ()
 		{
 			const string __id = "asBinder.()Landroid/os/IBinder;";
 			try {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return Java.Lang.Object.GetObject<Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -346,7 +345,7 @@ namespace Com.Android.Settings.Hijack
 			/// Must name the nested Java class Stub$Proxy, matching the Register attribute above,
 			/// so that calls resolve against the proxy's own methods.
 			/// </summary>
-			internal static readonly Java.Interop.JniPeerMembers _members = new Android.Runtime.XAPeerMembers ("com/android/settings/hijack/IProgrammableKeyAidl$Stub$Proxy", typeof (ProgrammableKeyAidlStub.Proxy));
+			internal static readonly Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/android/settings/hijack/IProgrammableKeyAidl$Stub$Proxy", typeof (ProgrammableKeyAidlStub.Proxy));
 
 			internal static new IntPtr class_ref {
 				get { return _members.JniPeerType.PeerReference.Handle; }
@@ -416,12 +415,12 @@ namespace Com.Android.Settings.Hijack
 			#pragma warning restore 0169
 
 			[Register ("asBinder", "()Landroid/os/IBinder;", "GetAsBinderHandler")]
-			public virtual unsafe Android.OS.IBinder? AsBinder ()
+			public virtual unsafe global::Android.OS.IBinder? AsBinder ()
 			{
 				const string __id = "asBinder.()Landroid/os/IBinder;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return Java.Lang.Object.GetObject<Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return Java.Lang.Object.GetObject<global::Android.OS.IBinder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -443,7 +442,7 @@ namespace Com.Android.Settings.Hijack
 			#pragma warning restore 0169
 
 			[Register ("enableKeymapping", "(Z)Landroid/os/Bundle;", "GetEnableKeymapping_ZHandler")]
-			public virtual unsafe Android.OS.Bundle? EnableKeymapping (bool p0)
+			public virtual unsafe global::Android.OS.Bundle? EnableKeymapping (bool p0)
 			{
 				const string __id = "enableKeymapping.(Z)Landroid/os/Bundle;";
 				try {
@@ -452,7 +451,7 @@ namespace Com.Android.Settings.Hijack
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (p0);
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-					return Java.Lang.Object.GetObject<Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return Java.Lang.Object.GetObject<global::Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -475,7 +474,7 @@ namespace Com.Android.Settings.Hijack
 			#pragma warning restore 0169
 
 			[Register ("exportSettings", "(Ljava/lang/String;)Landroid/os/Bundle;", "GetExportSettings_Ljava_lang_String_Handler")]
-			public virtual unsafe Android.OS.Bundle? ExportSettings (string? p0)
+			public virtual unsafe global::Android.OS.Bundle? ExportSettings (string? p0)
 			{
 				const string __id = "exportSettings.(Ljava/lang/String;)Landroid/os/Bundle;";
 				// NewString creates a local reference that must be released in finally even when
@@ -485,7 +484,7 @@ namespace Com.Android.Settings.Hijack
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_p0);
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-					return Java.Lang.Object.GetObject<Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return Java.Lang.Object.GetObject<global::Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Only the string reference created above is deleted. The returned bundle's
 					// reference was already taken over by GetObject.
@@ -511,7 +510,7 @@ namespace Com.Android.Settings.Hijack
 			#pragma warning restore 0169
 
 			[Register ("getKeymapping", "(Ljava/lang/String;)Landroid/os/Bundle;", "GetGetKeymapping_Ljava_lang_String_Handler")]
-			public virtual unsafe Android.OS.Bundle? GetKeymapping (string? p0)
+			public virtual unsafe global::Android.OS.Bundle? GetKeymapping (string? p0)
 			{
 				const string __id = "getKeymapping.(Ljava/lang/String;)Landroid/os/Bundle;";
 				// Same ownership pattern as ExportSettings: a local string reference is created
@@ -521,7 +520,7 @@ namespace Com.Android.Settings.Hijack
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_p0);
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-					return Java.Lang.Object.GetObject<Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return Java.Lang.Object.GetObject<global::Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
@@ -545,7 +544,7 @@ namespace Com.Android.Settings.Hijack
 			#pragma warning restore 0169
 
 			[Register ("importSettings", "(Ljava/lang/String;)Landroid/os/Bundle;", "GetImportSettings_Ljava_lang_String_Handler")]
-			public virtual unsafe Android.OS.Bundle? ImportSettings (string? p0)
+			public virtual unsafe global::Android.OS.Bundle? ImportSettings (string? p0)
 			{
 				const string __id = "importSettings.(Ljava/lang/String;)Landroid/os/Bundle;";
 				var native_p0 = JNIEnv.NewString (p0);
@@ -553,7 +552,7 @@ namespace Com.Android.Settings.Hijack
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_p0);
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-					return Java.Lang.Object.GetObject<Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return Java.Lang.Object.GetObject<global::Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
@@ -577,7 +576,7 @@ namespace Com.Android.Settings.Hijack
 			#pragma warning restore 0169
 
 			[Register ("resetKeymapping", "(Ljava/lang/String;)Landroid/os/Bundle;", "GetResetKeymapping_Ljava_lang_String_Handler")]
-			public virtual unsafe Android.OS.Bundle? ResetKeymapping (string? p0)
+			public virtual unsafe global::Android.OS.Bundle? ResetKeymapping (string? p0)
 			{
 				const string __id = "resetKeymapping.(Ljava/lang/String;)Landroid/os/Bundle;";
 				var native_p0 = JNIEnv.NewString (p0);
@@ -585,7 +584,7 @@ namespace Com.Android.Settings.Hijack
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_p0);
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-					return Java.Lang.Object.GetObject<Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return Java.Lang.Object.GetObject<global::Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
@@ -608,13 +607,13 @@ namespace Com.Android.Settings.Hijack
 			#pragma warning restore 0169
 
 			[Register ("resetSettings", "()Landroid/os/Bundle;", "GetResetSettingsHandler")]
-			public virtual unsafe Android.OS.Bundle? ResetSettings ()
+			public virtual unsafe global::Android.OS.Bundle? ResetSettings ()
 			{
 				const string __id = "resetSettings.()Landroid/os/Bundle;";
 				try {
 					// No arguments, so null is passed in place of an argument array.
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return Java.Lang.Object.GetObject<Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return Java.Lang.Object.GetObject<global::Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -634,16 +633,16 @@ namespace Com.Android.Settings.Hijack
 				string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 				string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 				string? p3 = JNIEnv.GetString (native_p3, JniHandleOwnership.DoNotTransfer);
-				var p4 = Java.Lang.Object.GetObject<Android.OS.Bundle> (native_p4, JniHandleOwnership.DoNotTransfer);
+				var p4 = Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p4, JniHandleOwnership.DoNotTransfer);
 				string? p5 = JNIEnv.GetString (native_p5, JniHandleOwnership.DoNotTransfer);
-				var p6 = Java.Lang.Object.GetObject<Android.OS.Bundle> (native_p6, JniHandleOwnership.DoNotTransfer);
-				var p7 = Java.Lang.Object.GetObject<Android.OS.Bundle> (native_p7, JniHandleOwnership.DoNotTransfer);
+				var p6 = Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p6, JniHandleOwnership.DoNotTransfer);
+				var p7 = Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p7, JniHandleOwnership.DoNotTransfer);
 				return JNIEnv.ToLocalJniHandle (__this.SetKeymapping (p0, p1, p2, p3, p4, p5, p6, p7));
 			}
 			#pragma warning restore 0169
 
 			[Register ("setKeymapping", "(Ljava/lang/String;Ljava/lang/String;ZLjava/lang/String;Landroid/os/Bundle;Ljava/lang/String;Landroid/os/Bundle;Landroid/os/Bundle;)Landroid/os/Bundle;", "GetSetKeymapping_Ljava_lang_String_Ljava_lang_String_ZLjava_lang_String_Landroid_os_Bundle_Ljava_lang_String_Landroid_os_Bundle_Landroid_os_Bundle_Handler")]
-			public virtual unsafe Android.OS.Bundle? SetKeymapping (string? p0, string? p1, bool p2, string? p3, Android.OS.Bundle? p4, string? p5, Android.OS.Bundle? p6, Android.OS.Bundle? p7)
+			public virtual unsafe global::Android.OS.Bundle? SetKeymapping (string? p0, string? p1, bool p2, string? p3, global::Android.OS.Bundle? p4, string? p5, global::Android.OS.Bundle? p6, global::Android.OS.Bundle? p7)
 			{
 				const string __id = "setKeymapping.(Ljava/lang/String;Ljava/lang/String;ZLjava/lang/String;Landroid/os/Bundle;Ljava/lang/String;Landroid/os/Bundle;Landroid/os/Bundle;)Landroid/os/Bundle;";
 				// Each of the four strings gets its own local reference, and all four are deleted
@@ -667,7 +666,7 @@ namespace Com.Android.Settings.Hijack
 					__args [6] = new JniArgumentValue ((p6 == null) ? IntPtr.Zero : ((Java.Lang.Object) p6).Handle);
 					__args [7] = new JniArgumentValue ((p7 == null) ? IntPtr.Zero : ((Java.Lang.Object) p7).Handle);
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-					return Java.Lang.Object.GetObject<Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return Java.Lang.Object.GetObject<global::Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 					JNIEnv.DeleteLocalRef (native_p1);

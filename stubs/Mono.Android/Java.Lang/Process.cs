@@ -1,0 +1,20 @@
+// Stand-in for java.lang.Process of Mono.Android: a peer of a process the device started
+// (Runtime.exec); its Java side answers waitFor/exitValue.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang
+{
+	[Register ("java/lang/Process", DoNotGenerateAcw = true)]
+	public abstract partial class Process : Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Process", typeof (Process));
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected Process (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public unsafe int WaitFor () => _members.InstanceMethods.InvokeVirtualInt32Method ("waitFor.()I", this, null);
+		public unsafe int ExitValue () => _members.InstanceMethods.InvokeVirtualInt32Method ("exitValue.()I", this, null);
+	}
+}
