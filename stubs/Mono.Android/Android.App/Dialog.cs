@@ -105,7 +105,7 @@ namespace Android.App
 	public partial class AlertDialog : Dialog
 	{
 		public const int ButtonPositive = -1, ButtonNegative = -2, ButtonNeutral = -3;
-		readonly SortedDictionary<int, (string text, EventHandler<DialogClickEventArgs> handler)> buttons = new SortedDictionary<int, (string, EventHandler<DialogClickEventArgs>)> ();
+		readonly SortedDictionary<int, (string text, EventHandler<DialogClickEventArgs> handler)> buttons = new SortedDictionary<int, (string, EventHandler<DialogClickEventArgs>)> (Comparer<int>.Create ((a, b) => b.CompareTo (a)));
 		View view;
 
 		protected internal AlertDialog (Context context) : base (context) { }

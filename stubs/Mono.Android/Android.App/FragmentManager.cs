@@ -169,7 +169,7 @@ namespace Android.App
 					ViewGroup container = null;
 					if (f.containerId != 0) {
 						container = activity.FindViewById (f.containerId) as ViewGroup
-							?? throw new Java.Lang.Exception ($"java.lang.IllegalArgumentException: No view found for id 0x{f.containerId:x} ({Name (f.containerId)}) for fragment {f.GetType ().Name}");
+							?? throw new Java.Lang.IllegalArgumentException ($"No view found for id 0x{f.containerId:x} ({Name (f.containerId)}) for fragment {f.GetType ().Name}");
 					}
 					var view = f.OnCreateView (activity.LayoutInflater, container, null);
 					f.View = view;

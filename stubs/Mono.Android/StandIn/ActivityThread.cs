@@ -211,7 +211,7 @@ namespace StandIn
 		{
 			lock (receivers)
 				if (receivers.RemoveAll (r => r.receiver == receiver) == 0)
-					throw new Java.Lang.Exception ("java.lang.IllegalArgumentException: Receiver not registered: " + receiver);
+					throw new Java.Lang.IllegalArgumentException ("Receiver not registered: " + receiver);
 		}
 
 		/// <summary>Delivers a broadcast to the receivers whose filter takes its action, on the UI thread after the current work.</summary>
