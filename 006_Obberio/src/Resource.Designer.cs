@@ -319,6 +319,12 @@ namespace Obberio {
 			// aapt resource value: 0x7f020065
 			public const int tooltip_frame_light = 2130837605;
 			
+			// aapt resource value: 0x7f020068
+			public const int ic_notifications_black_24dp = 2130837608;
+			
+			// aapt resource value: 0x7f020069
+			public const int ic_stat_servicedispatch = 2130837609;
+			
 			static Drawable() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1022,6 +1028,180 @@ namespace Obberio {
 			// aapt resource value: 0x7f0b0020
 			public const int wrap_content = 2131427360;
 			
+			// aapt resource value: 0x7f0b00e7
+			public const int btnBluetooth = 2131427559;
+			
+			// aapt resource value: 0x7f0b00e8
+			public const int btnClear = 2131427560;
+			
+			// aapt resource value: 0x7f0b00e9
+			public const int btnDownload_AddressSearch = 2131427561;
+			
+			// aapt resource value: 0x7f0b00ea
+			public const int btnDownload_BarcodePrint = 2131427562;
+			
+			// aapt resource value: 0x7f0b00eb
+			public const int btnDownload_Invoice = 2131427563;
+			
+			// aapt resource value: 0x7f0b00ec
+			public const int btnDownload_LGMH = 2131427564;
+			
+			// aapt resource value: 0x7f0b00ed
+			public const int btnDownload_Obberio = 2131427565;
+			
+			// aapt resource value: 0x7f0b00ee
+			public const int btnDownload_Obberio101 = 2131427566;
+			
+			// aapt resource value: 0x7f0b00ef
+			public const int btnDownload_PS299 = 2131427567;
+			
+			// aapt resource value: 0x7f0b00f0
+			public const int btnDownload_PSLD = 2131427568;
+			
+			// aapt resource value: 0x7f0b00f1
+			public const int btnDownload_PSSD = 2131427569;
+			
+			// aapt resource value: 0x7f0b00f2
+			public const int btnDownload_UploadFile = 2131427570;
+			
+			// aapt resource value: 0x7f0b00f3
+			public const int btnExit = 2131427571;
+			
+			// aapt resource value: 0x7f0b00f4
+			public const int btnLogin = 2131427572;
+			
+			// aapt resource value: 0x7f0b00f5
+			public const int btnReboot = 2131427573;
+			
+			// aapt resource value: 0x7f0b00f6
+			public const int btnWifi = 2131427574;
+			
+			// aapt resource value: 0x7f0b00f7
+			public const int containerFrameLayout = 2131427575;
+			
+			// aapt resource value: 0x7f0b00f8
+			public const int fl_container = 2131427576;
+			
+			// aapt resource value: 0x7f0b00f9
+			public const int LoginActivity = 2131427577;
+			
+			// aapt resource value: 0x7f0b00fa
+			public const int rbGroupPrintSetting = 2131427578;
+			
+			// aapt resource value: 0x7f0b00fb
+			public const int rbLong = 2131427579;
+			
+			// aapt resource value: 0x7f0b00fc
+			public const int rbShort = 2131427580;
+			
+			// aapt resource value: 0x7f0b00fd
+			public const int tVW_TitleAppAddressSearch = 2131427581;
+			
+			// aapt resource value: 0x7f0b00fe
+			public const int tVW_TitleAppBarcodePrint = 2131427582;
+			
+			// aapt resource value: 0x7f0b00ff
+			public const int tVW_TitleAppInvoice = 2131427583;
+			
+			// aapt resource value: 0x7f0b0100
+			public const int tVW_TitleAppLGMH = 2131427584;
+			
+			// aapt resource value: 0x7f0b0101
+			public const int tVW_TitleAppObberio = 2131427585;
+			
+			// aapt resource value: 0x7f0b0102
+			public const int tVW_TitleAppObberio101 = 2131427586;
+			
+			// aapt resource value: 0x7f0b0103
+			public const int tVW_TitleAppPS299 = 2131427587;
+			
+			// aapt resource value: 0x7f0b0104
+			public const int tVW_TitleAppPSLD = 2131427588;
+			
+			// aapt resource value: 0x7f0b0105
+			public const int tVW_TitleAppPSSD = 2131427589;
+			
+			// aapt resource value: 0x7f0b0106
+			public const int tVW_TitleAppUploadFile = 2131427590;
+			
+			// aapt resource value: 0x7f0b0107
+			public const int tVW_Ver1_AddressSearch = 2131427591;
+			
+			// aapt resource value: 0x7f0b0108
+			public const int tVW_Ver1_BarcodePrint = 2131427592;
+			
+			// aapt resource value: 0x7f0b0109
+			public const int tVW_Ver1_Invoice = 2131427593;
+			
+			// aapt resource value: 0x7f0b010a
+			public const int tVW_Ver1_LGMH = 2131427594;
+			
+			// aapt resource value: 0x7f0b010b
+			public const int tVW_Ver1_Obberio = 2131427595;
+			
+			// aapt resource value: 0x7f0b010c
+			public const int tVW_Ver1_Obberio101 = 2131427596;
+			
+			// aapt resource value: 0x7f0b010d
+			public const int tVW_Ver1_PS299 = 2131427597;
+			
+			// aapt resource value: 0x7f0b010e
+			public const int tVW_Ver1_PSLD = 2131427598;
+			
+			// aapt resource value: 0x7f0b010f
+			public const int tVW_Ver1_PSSD = 2131427599;
+			
+			// aapt resource value: 0x7f0b0110
+			public const int tVW_Ver1_UploadFile = 2131427600;
+			
+			// aapt resource value: 0x7f0b0111
+			public const int tVW_Ver2_AddressSearch = 2131427601;
+			
+			// aapt resource value: 0x7f0b0112
+			public const int tVW_Ver2_BarcodePrint = 2131427602;
+			
+			// aapt resource value: 0x7f0b0113
+			public const int tVW_Ver2_Invoice = 2131427603;
+			
+			// aapt resource value: 0x7f0b0114
+			public const int tVW_Ver2_LGMH = 2131427604;
+			
+			// aapt resource value: 0x7f0b0115
+			public const int tVW_Ver2_Obberio = 2131427605;
+			
+			// aapt resource value: 0x7f0b0116
+			public const int tVW_Ver2_Obberio101 = 2131427606;
+			
+			// aapt resource value: 0x7f0b0117
+			public const int tVW_Ver2_PS299 = 2131427607;
+			
+			// aapt resource value: 0x7f0b0118
+			public const int tVW_Ver2_PSLD = 2131427608;
+			
+			// aapt resource value: 0x7f0b0119
+			public const int tVW_Ver2_PSSD = 2131427609;
+			
+			// aapt resource value: 0x7f0b011a
+			public const int tVW_Ver2_UploadFile = 2131427610;
+			
+			// aapt resource value: 0x7f0b011b
+			public const int txtCarID = 2131427611;
+			
+			// aapt resource value: 0x7f0b011c
+			public const int txtDepID = 2131427612;
+			
+			// aapt resource value: 0x7f0b011d
+			public const int txtIP = 2131427613;
+			
+			// aapt resource value: 0x7f0b011e
+			public const int txtLaneID = 2131427614;
+			
+			// aapt resource value: 0x7f0b011f
+			public const int txtTitle = 2131427615;
+			
+			// aapt resource value: 0x7f0b0120
+			public const int txtUserID = 2131427616;
+			
 			static Id() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1237,6 +1417,21 @@ namespace Obberio {
 			// aapt resource value: 0x7f03003b
 			public const int zxingscannerfragmentlayout = 2130903099;
 			
+			// aapt resource value: 0x7f03003c
+			public const int fragment_status = 2130903100;
+			
+			// aapt resource value: 0x7f03003d
+			public const int fragment_updateapk = 2130903101;
+			
+			// aapt resource value: 0x7f03003e
+			public const int Goods_Login = 2130903102;
+			
+			// aapt resource value: 0x7f03003f
+			public const int Goods_Login_Exit = 2130903103;
+			
+			// aapt resource value: 0x7f030040
+			public const int LoginLayout = 2130903104;
+			
 			static Layout() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1406,6 +1601,9 @@ namespace Obberio {
 			
 			// aapt resource value: 0x7f06002d
 			public const int upload = 2131099693;
+			
+			// aapt resource value: 0x7f06002f
+			public const int Not_installed = 2131099695;
 			
 			static String() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
