@@ -113,7 +113,8 @@ namespace Java.Interop
 			return new JniObjectReference (JavaVM.NewHandle (peer));
 		}
 
-		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) { }
+		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
+			=> JavaClasses.Get (members.JniPeerTypeName).Constructed (JavaVM.Resolve (self.PeerReference.Handle), self as Java.Lang.Object);
 
 		object Call (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 		{

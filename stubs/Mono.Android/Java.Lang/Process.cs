@@ -18,3 +18,12 @@ namespace Java.Lang
 		public unsafe int ExitValue () => _members.InstanceMethods.InvokeVirtualInt32Method ("exitValue.()I", this, null);
 	}
 }
+
+namespace Java.Lang
+{
+	[Register ("java/lang/Process", DoNotGenerateAcw = true)]
+	internal sealed class ProcessInvoker : Process
+	{
+		public ProcessInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}

@@ -13,6 +13,8 @@ namespace StandIn
 	{
 		public virtual object New (string signature, object [] args) => new JavaPeer (this);
 		public abstract object Invoke (JavaPeer self, string name, string signature, object [] args);
+		/// <summary>The rest of the Java constructor, once the managed peer is tied to its Java object.</summary>
+		public virtual void Constructed (object javaSide, Java.Lang.Object managed) { }
 		public virtual object InvokeStatic (string name, string signature, object [] args) => Invoke (null, name, signature, args);
 		readonly Dictionary<string, object> statics = new Dictionary<string, object> ();
 		public virtual object GetStatic (string field) => statics.TryGetValue (field, out var v) ? v : null;
