@@ -76,7 +76,7 @@ namespace Android.Runtime
 		{
 			var name = ((JavaClassRef) JavaVM.Resolve (classRef)).Name;
 			var value = JavaVM.Resolve (handle);
-			if (JavaVM.ClassNameOf (value) == name)
+			if (JavaVM.ClassNameOf (value) == name || value is JavaPeer peer && peer.Class.InstanceOf (name))
 				return true;
 			return value is Java.Lang.Object o && o.GetType ().GetInterfaces ().Concat (new [] { o.GetType () })
 				.Any (t => JavaVM.JniNameOf (t) == name || (t.GetCustomAttributes (typeof (RegisterAttribute), false).FirstOrDefault () as RegisterAttribute)?.Name == name);

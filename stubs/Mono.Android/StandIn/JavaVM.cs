@@ -15,6 +15,8 @@ namespace StandIn
 		public abstract object Invoke (JavaPeer self, string name, string signature, object [] args);
 		/// <summary>The rest of the Java constructor, once the managed peer is tied to its Java object.</summary>
 		public virtual void Constructed (object javaSide, Java.Lang.Object managed) { }
+		/// <summary>True when this class extends or implements the named class or interface.</summary>
+		public virtual bool InstanceOf (string jniName) => false;
 		public virtual object InvokeStatic (string name, string signature, object [] args) => Invoke (null, name, signature, args);
 		readonly Dictionary<string, object> statics = new Dictionary<string, object> ();
 		public virtual object GetStatic (string field) => statics.TryGetValue (field, out var v) ? v : null;

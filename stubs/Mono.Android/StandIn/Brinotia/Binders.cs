@@ -47,8 +47,10 @@ namespace StandIn.Brinotia
 
 	sealed class ProxyClass : JavaClass
 	{
-		readonly string descriptor;
-		public ProxyClass (string jniName) { descriptor = jniName.Substring (0, jniName.Length - "$Stub$Proxy".Length).Replace ('/', '.'); }
+		readonly string iface, descriptor;
+		public ProxyClass (string jniName) { iface = jniName.Substring (0, jniName.Length - "$Stub$Proxy".Length); descriptor = iface.Replace ('/', '.'); }
+
+		public override bool InstanceOf (string jniName) => jniName == iface || jniName == "android/os/IInterface";
 
 		public override object Invoke (JavaPeer self, string name, string signature, object [] args)
 		{

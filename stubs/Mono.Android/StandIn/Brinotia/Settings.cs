@@ -107,13 +107,14 @@ namespace StandIn.Brinotia
 
 		object Drop (string signature, string prop, object [] args)
 		{
-			var key = Key (prop, args);
+			var all = Key (prop, new object [0]) is var p && (p == "setting" || p == "all");
+			var key = all ? "setting" : Key (prop, args);
 			var map = Vendor.Area (AreaName);
 			bool found;
 			lock (map) {
-				var drop = key == "setting" || key == "all" ? map.Keys.ToList ()
+				var drop = all ? map.Keys.ToList ()
 					: map.Keys.Where (k => string.Equals (k, key, StringComparison.OrdinalIgnoreCase) || (args.Length == 0 && k.StartsWith (key + "[", StringComparison.OrdinalIgnoreCase))).ToList ();
-				found = drop.Count > 0 || key == "setting" || key == "all";
+				found = drop.Count > 0 || all;
 				drop.ForEach (k => map.Remove (k));
 			}
 			if (found)
