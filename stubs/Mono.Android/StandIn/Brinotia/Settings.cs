@@ -118,7 +118,7 @@ namespace StandIn.Brinotia
 				drop.ForEach (k => map.Remove (k));
 			}
 			if (found)
-				Vendor.Show ($"{AreaName}: {key} reset");
+				Vendor.Show (all ? $"{AreaName}: settings reset" : $"{AreaName}: {key} reset");
 			return Answer (signature, found || args.Length == 0 ? 0 : 1, found || args.Length == 0 ? "" : $"{prop} {Vendor.Text (args [0])} not found", null, null);
 		}
 

@@ -3,9 +3,7 @@
 // StandIn.Device; any other command is "not found" (exit 127). Also the Java side of java/lang/Runtime,
 // java/lang/Process and AppCtrl$CommandMonitor (a thread that waits for a process and keeps its output).
 using System;
-using System.Collections.Generic;
 using System.Linq;
-using System.Text;
 
 namespace StandIn.Brinotia
 {
