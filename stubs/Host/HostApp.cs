@@ -50,11 +50,22 @@ namespace Host
 		/// <summary>Starts the app's activity as the launcher does and waits until it has settled.</summary>
 		public Activity Start (Type activity)
 		{
-			UiThread.Crashed = ex => output.WriteLine ("[crash] " + ex);
+			UiThread.Crashed = Crash;
 			UiThread.Start ();
-			ActivityThread.Launch (activity);
+			try {
+				ActivityThread.Launch (activity);
+			} catch (Exception ex) when (!(ex is ProcessKilledException)) {
+				Crash (ex);
+			}
 			UiThread.WaitIdle (WaitMillis);
 			return ActivityThread.Top;
+		}
+
+		/// <summary>An exception the app left uncaught on its UI thread: as on a device, the app stops.</summary>
+		void Crash (Exception ex)
+		{
+			output.WriteLine ("[crash] " + ex);
+			ActivityThread.Kill ();
 		}
 
 		/// <summary>Carries out one command line and returns what the person sees afterwards.</summary>
@@ -69,14 +80,17 @@ namespace Host
 				said = Run (command, rest);
 			} catch (HostException ex) {
 				return ex.Message;
+			} catch (ProcessKilledException) {
+				said = null;
 			} catch (Exception ex) {
-				said = "[crash] " + ex;
+				Crash (ex);
+				said = null;
 			}
 			if (command == "show" || command == "help" || command == "quit" || command == "exit")
 				return said;
 			UiThread.WaitIdle (WaitMillis);
 			if (ActivityThread.Killed)
-				return (said == null ? "" : said + "\n") + "(the app's process has ended)";
+				return said;
 			return (said == null ? "" : said + "\n") + Render ();
 		}
 

@@ -11,6 +11,7 @@ namespace Android.OS
 			if (pid != MyPid ())
 				return;
 			StandIn.ActivityThread.Kill ();
+			throw new StandIn.ProcessKilledException ();
 		}
 	}
 }

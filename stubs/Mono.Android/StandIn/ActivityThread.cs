@@ -226,12 +226,12 @@ namespace StandIn
 				UiThread.Post (() => r.receiver.OnReceive (r.context, intent));
 		}
 
-		/// <summary>Ends the app's process: its code stops running and the host is told.</summary>
+		/// <summary>Ends the app's process: nothing of it runs any more (UiThread drops its work).</summary>
 		public static void Kill ()
 		{
+			if (!Killed)
+				DeviceSettings.Show ("the app's process has ended");
 			Killed = true;
-			DeviceSettings.Show ("the app's process was killed");
-			throw new ProcessKilledException ();
 		}
 	}
 }

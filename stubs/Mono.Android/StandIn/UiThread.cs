@@ -73,7 +73,7 @@ namespace StandIn
 				done.Wait ();
 			}
 			if (error != null)
-				throw new AggregateException (error).InnerException;
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (error).Throw ();
 		}
 
 		/// <summary>Waits until no work is queued or running and no async operation of the UI thread is pending
