@@ -34,6 +34,21 @@ namespace StandIn
 			thread.Start ();
 		}
 
+		/// <summary>Ends the UI thread (work not yet run is dropped); posted work runs at once again.</summary>
+		public static void Stop ()
+		{
+			Thread old;
+			lock (gate) {
+				old = thread;
+				thread = null;
+				queue.Clear ();
+				delayed.Clear ();
+				Monitor.PulseAll (gate);
+			}
+			if (old != null && old != Thread.CurrentThread)
+				old.Join (5000);
+		}
+
 		public static void Post (Action action) => PostDelayed (action, 0);
 
 		public static void PostDelayed (Action action, long delayMillis)
@@ -101,6 +116,8 @@ namespace StandIn
 				Action next;
 				lock (gate) {
 					while (true) {
+						if (!IsCurrent)
+							return;
 						var now = DateTime.UtcNow;
 						int i = delayed.FindIndex (d => d.due <= now);
 						if (i >= 0) {

@@ -1,0 +1,37 @@
+using System;
+using System.IO;
+using Android.Widget;
+using Xunit;
+
+namespace Obberio.Tests.HostTests
+{
+	/// <summary>The start host launches the app's MainActivity as Android does and shows its first screen.</summary>
+	[Collection ("device")]
+	public class HostTests
+	{
+		[Fact]
+		public void TheHostStartsMainActivityOnTheLoginScreen ()
+		{
+			StandIn.DeviceSettings.StorageFolder = Path.Combine (Path.GetTempPath (), "host-test-" + Guid.NewGuid ().ToString ("N"));
+			StandIn.DeviceSettings.Model = "EA600";
+			var output = new StringWriter ();
+			var host = new Host.HostApp (output) { WaitMillis = 15000 };
+			try {
+				var main = host.Start (typeof (Obberio.MainActivity));
+				Assert.IsType<Obberio.MainActivity> (main);
+				Assert.IsType<Obberio.LoginFragment> (main.FragmentManager.FindFragmentById (Obberio.Resource.Id.containerFrameLayout));
+				Assert.StartsWith ("Obberio EA600", main.FindViewById<TextView> (Obberio.Resource.Id.txtTitle).Text);
+				Assert.True (File.Exists (Path.Combine (StandIn.DeviceSettings.StorageFolder, "autoexec.txt")));
+
+				host.Execute ("type txtDepID 316");
+				var screen = host.Render ();
+				Assert.Contains ("txtDepID", screen);
+				Assert.Contains ("\"316\"", screen);
+			} finally {
+				StandIn.UiThread.Invoke (() => StandIn.ActivityThread.Top?.Finish ());
+				StandIn.UiThread.WaitIdle (5000);
+				StandIn.UiThread.Stop ();
+			}
+		}
+	}
+}
