@@ -215,6 +215,7 @@ namespace NTPLibrary
             string fileDirectory = RootPath;
             string logfileName = $"{DateTimeNow():yyyyMMdd}.log";
             string logfilePath = System.IO.Path.Combine(fileDirectory + "Log/", logfileName);
+            System.IO.Directory.CreateDirectory(fileDirectory + "Log/");
 
             if (System.IO.File.Exists(logfilePath) == false)
             {

@@ -56,6 +56,7 @@ namespace NTPLibrary
         public override StartCommandResult OnStartCommand(Android.Content.Intent intent, [GeneratedEnum] StartCommandFlags flags, int startId)
         { 
             myTask = new NTPService.MyTask();
+            timer?.Cancel();
             timer = new Timer(true);
             timer.Schedule(myTask, 0, 1000 * NTP.NTPTimer);
 

@@ -17,7 +17,7 @@ using Android.Content.PM;
 using Android.Net;
 using Android.Provider;
 using Android.Device;
-using Scanner;
+using static Obberio.Scanner;
 using Android.Graphics;
 using Com.Brinotia.Api.Common;
 using Com.Brinotia.Api.Clock;

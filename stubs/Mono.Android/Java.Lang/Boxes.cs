@@ -47,6 +47,7 @@ namespace Java.Lang
 		public string Name => StandIn.JavaVM.JniNameOf (Type) is var n && n != "java/lang/Object" ? n.Replace ('/', '.') : Type.FullName.ToLowerInvariant ();
 		public string SimpleName => Type.Name;
 		public static Class FromType (Type type) => new Class (type);
+		public Reflect.Method [] GetDeclaredMethods () => Array.ConvertAll (Type.GetMethods (System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static), m => new Reflect.Method (m));
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
@@ -65,6 +66,7 @@ namespace Java.Lang
 		public Throwable (string message) : base (message) { }
 		public IntPtr Handle => StandIn.JavaVM.NewHandle (this);
 		public void Dispose () { }
+		public void PrintStackTrace () => Console.Error.WriteLine (this);
 	}
 
 	public class Exception : Throwable

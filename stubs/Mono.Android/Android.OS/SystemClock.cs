@@ -1,0 +1,17 @@
+// Stand-in for android.os.SystemClock: setting the wall clock sets the device stand-in's clock.
+using System;
+
+namespace Android.OS
+{
+	public static class SystemClock
+	{
+		public static long ElapsedRealtime () => System.Environment.TickCount & int.MaxValue;
+
+		/// <summary>Sets the device clock to the given milliseconds since 1970 (UTC).</summary>
+		public static bool SetCurrentTimeMillis (long millis)
+		{
+			StandIn.Device.SetClock (DateTimeOffset.FromUnixTimeMilliseconds (millis).LocalDateTime);
+			return true;
+		}
+	}
+}

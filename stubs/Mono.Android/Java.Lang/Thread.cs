@@ -1,0 +1,45 @@
+// Stand-in for java.lang.Thread (Sleep), the java.lang exceptions the stand-ins throw, and
+// java.lang.reflect.Method.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang
+{
+	[Register ("java/lang/Thread", DoNotGenerateAcw = true)]
+	public class Thread : Object
+	{
+		public static void Sleep (long millis) => System.Threading.Thread.Sleep (TimeSpan.FromMilliseconds (millis));
+	}
+
+	public class RuntimeException : Exception
+	{
+		public RuntimeException (string message) : base (message) { }
+	}
+
+	public class IllegalStateException : RuntimeException
+	{
+		public IllegalStateException (string message) : base (message) { }
+	}
+
+	public class SecurityException : RuntimeException
+	{
+		public SecurityException (string message) : base (message) { }
+	}
+
+	public class IllegalArgumentException : RuntimeException
+	{
+		public IllegalArgumentException (string message) : base (message) { }
+	}
+}
+
+namespace Java.Lang.Reflect
+{
+	/// <summary>A method of a class, as Class.GetDeclaredMethods lists them.</summary>
+	[Register ("java/lang/reflect/Method", DoNotGenerateAcw = true)]
+	public sealed class Method : Java.Lang.Object
+	{
+		internal Method (System.Reflection.MethodInfo info) { Info = info; }
+		internal System.Reflection.MethodInfo Info { get; }
+		public string Name => Info.Name;
+	}
+}
