@@ -65,7 +65,6 @@ namespace Android.Content.PM
 			if (p == null || !p.Enabled)
 				return null;
 			var intent = new Intent (Intent.ActionMain);
-			intent.AddCategory (Intent.CategoryLauncher);
 			intent.SetPackage (p.PackageName);
 			intent.SetFlags (ActivityFlags.NewTask);
 			return intent;

@@ -12,7 +12,6 @@ namespace Android.Content
 		public const string AlarmService = "alarm";
 		public const string NotificationService = "notification";
 		public const string PowerService = "power";
-		public const string InputMethodService = "input_method";
 
 		PackageManager packageManager;
 		AssetManager assets;
@@ -28,7 +27,6 @@ namespace Android.Content
 			}
 		}
 
-		public virtual Context ApplicationContext => Android.App.Application.Context ?? this;
 		public virtual PackageManager PackageManager => packageManager ??= new PackageManager (this);
 		public virtual string PackageName => StandIn.AppManifest.App.PackageName;
 		public virtual AssetManager Assets => assets ??= new AssetManager (Path.Combine (System.AppDomain.CurrentDomain.BaseDirectory, "Assets"));
