@@ -1,45 +1,22 @@
-// Stand-in for java.lang.Thread (Sleep), the java.lang exceptions the stand-ins throw, and
-// java.lang.reflect.Method.
+// Stand-in for java.lang.Thread of Mono.Android: a peer whose Java side (a device-class peer or a
+// managed subclass) answers start/join/isAlive.
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Java.Lang
 {
 	[Register ("java/lang/Thread", DoNotGenerateAcw = true)]
-	public class Thread : Object
+	public partial class Thread : Object
 	{
-		public static void Sleep (long millis) => System.Threading.Thread.Sleep (TimeSpan.FromMilliseconds (millis));
-	}
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Thread", typeof (Thread));
+		internal static IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
+		public override JniPeerMembers JniPeerMembers => _members;
 
-	public class RuntimeException : Exception
-	{
-		public RuntimeException (string message) : base (message) { }
-	}
+		protected Thread (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-	public class IllegalStateException : RuntimeException
-	{
-		public IllegalStateException (string message) : base (message) { }
-	}
-
-	public class SecurityException : RuntimeException
-	{
-		public SecurityException (string message) : base (message) { }
-	}
-
-	public class IllegalArgumentException : RuntimeException
-	{
-		public IllegalArgumentException (string message) : base (message) { }
-	}
-}
-
-namespace Java.Lang.Reflect
-{
-	/// <summary>A method of a class, as Class.GetDeclaredMethods lists them.</summary>
-	[Register ("java/lang/reflect/Method", DoNotGenerateAcw = true)]
-	public sealed class Method : Java.Lang.Object
-	{
-		internal Method (System.Reflection.MethodInfo info) { Info = info; }
-		internal System.Reflection.MethodInfo Info { get; }
-		public string Name => Info.Name;
+		public virtual unsafe void Start () => _members.InstanceMethods.InvokeVirtualVoidMethod ("start.()V", this, null);
+		public unsafe void Join () => _members.InstanceMethods.InvokeVirtualVoidMethod ("join.()V", this, null);
+		public unsafe bool IsAlive => _members.InstanceMethods.InvokeVirtualBooleanMethod ("isAlive.()Z", this, null);
 	}
 }
