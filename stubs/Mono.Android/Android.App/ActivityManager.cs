@@ -6,16 +6,15 @@ using Android.Runtime;
 namespace Android.App
 {
 	[Register ("android/app/ActivityManager", DoNotGenerateAcw = true)]
-	public class ActivityManager : Java.Lang.Object
+	public partial class ActivityManager : Java.Lang.Object
 	{
 		public IList<RunningTaskInfo> GetRunningTasks (int maxNum) => new List<RunningTaskInfo> ();
 
 		public void KillBackgroundProcesses (string packageName) => StandIn.DeviceSettings.Show ("killed background processes of " + packageName);
 
 		[Register ("android/app/ActivityManager$RunningTaskInfo", DoNotGenerateAcw = true)]
-		public class RunningTaskInfo : Java.Lang.Object
+		public partial class RunningTaskInfo : Java.Lang.Object
 		{
-			public Android.Content.ComponentName TopActivity { get; set; }
 		}
 	}
 }
