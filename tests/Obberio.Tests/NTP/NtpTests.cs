@@ -4,7 +4,7 @@ using System.IO;
 using NTPLibrary;
 using Xunit;
 
-namespace Obberio.Tests.NTP
+namespace Obberio.Tests.Ntp
 {
 	/// <summary>Runs only where chrony serves 127.0.0.1:123 (stubs/ntp/start-chrony.sh starts it, as root).</summary>
 	public sealed class ChronyFactAttribute : FactAttribute
@@ -13,6 +13,10 @@ namespace Obberio.Tests.NTP
 
 		public ChronyFactAttribute ()
 		{
+			if (Repo == null) {
+				Skip = "stubs/ntp/start-chrony.sh not found";
+				return;
+			}
 			try {
 				var p = Process.Start (new ProcessStartInfo ("sh", Path.Combine (Repo, "stubs/ntp/start-chrony.sh")) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
 				p.WaitForExit ();
@@ -26,8 +30,8 @@ namespace Obberio.Tests.NTP
 		static string FindRepo ()
 		{
 			var dir = AppDomain.CurrentDomain.BaseDirectory;
-			while (!File.Exists (Path.Combine (dir, "stubs/ntp/start-chrony.sh")))
-				dir = Path.GetDirectoryName (dir.TrimEnd ('/'));
+			while (dir != null && !File.Exists (Path.Combine (dir, "stubs/ntp/start-chrony.sh")))
+				dir = Directory.GetParent (dir.TrimEnd ('/'))?.FullName;
 			return dir;
 		}
 	}
