@@ -31,7 +31,7 @@ namespace Obberio.Tests.Ntp
 		{
 			var dir = AppDomain.CurrentDomain.BaseDirectory;
 			while (dir != null && !File.Exists (Path.Combine (dir, "stubs/ntp/start-chrony.sh")))
-				dir = Directory.GetParent (dir.TrimEnd ('/'))?.FullName;
+				dir = Directory.GetParent (dir)?.FullName;
 			return dir;
 		}
 	}
