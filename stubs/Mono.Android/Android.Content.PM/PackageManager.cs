@@ -12,10 +12,6 @@ namespace Android.Content.PM
 
 	public enum Permission { Denied = -1, Granted = 0 }
 
-	public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1 }
-
-	public enum LaunchMode { Multiple = 0, SingleTop = 1, SingleTask = 2, SingleInstance = 3 }
-
 	[Register ("android/content/pm/PackageInfo", DoNotGenerateAcw = true)]
 	public class PackageInfo : Java.Lang.Object
 	{
