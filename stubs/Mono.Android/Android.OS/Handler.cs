@@ -1,5 +1,5 @@
 // Stand-in for android.os.Handler: runs posted actions on the thread that made it (through that
-// thread's SynchronizationContext, the UI thread's loop), after their delay.
+// thread's SynchronizationContext, the UI thread's loop, or its prepared Looper), after their delay.
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -10,7 +10,8 @@ namespace Android.OS
 	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
 	public class Handler : Java.Lang.Object
 	{
-		readonly SynchronizationContext looper = SynchronizationContext.Current;
+		readonly SynchronizationContext uiLoop = SynchronizationContext.Current;
+		readonly Looper looper = Looper.MyLooper ();
 		readonly List<(Action action, System.Threading.Timer timer)> pending = new List<(Action, System.Threading.Timer)> ();
 
 		public bool Post (Action action) => PostDelayed (action, 0);
@@ -25,7 +26,9 @@ namespace Android.OS
 				}
 				timer.Dispose ();
 				if (looper != null)
-					looper.Post (__ => action (), null);
+					looper.Post (action);
+				else if (uiLoop != null)
+					uiLoop.Post (__ => action (), null);
 				else
 					action ();
 			});
