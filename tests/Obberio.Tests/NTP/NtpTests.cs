@@ -36,7 +36,11 @@ namespace Obberio.Tests.Ntp
 		}
 	}
 
-	[Collection ("device")]
+	/// <summary>Tests that set the device's storage folder or clock run alone, after the others.</summary>
+	[CollectionDefinition ("device storage and clock", DisableParallelization = true)]
+	public class DeviceStorageAndClock { }
+
+	[Collection ("device storage and clock")]
 	public class NtpTests
 	{
 		public NtpTests ()
