@@ -91,8 +91,14 @@ namespace Android.Content.PM
 					var status = new Intent ();
 					status.PutExtra (ExtraSessionId, id);
 					var apks = Directory.GetFiles (folder, "*.apk");
-					var pkg = apks.Length == 1 ? StandIn.Device.Install (apks [0]) : null;
-					if (pkg != null) {
+					var read = apks.Length == 1 ? StandIn.Device.ReadApk (apks [0]) : null;
+					var installed = StandIn.Device.Find (read?.PackageName);
+					var pkg = read != null && (installed == null || installed.VersionCode <= read.VersionCode) ? StandIn.Device.Install (apks [0]) : null;
+					if (read != null && pkg == null) {
+						// As Android: an older version does not replace a newer one.
+						status.PutExtra (ExtraStatus, (int) PackageInstallStatus.FailureIncompatible);
+						status.PutExtra (ExtraStatusMessage, $"INSTALL_FAILED_VERSION_DOWNGRADE: {read.PackageName} {read.VersionCode} < {installed.VersionCode}");
+					} else if (pkg != null) {
 						status.PutExtra (ExtraStatus, (int) PackageInstallStatus.Success);
 						status.PutExtra (ExtraStatusMessage, "INSTALL_SUCCEEDED");
 						status.PutExtra (ExtraPackageName, pkg.PackageName);

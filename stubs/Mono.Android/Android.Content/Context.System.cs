@@ -23,6 +23,7 @@ namespace Android.Content
 			case AlarmService: return new Android.App.AlarmManager ();
 			case NotificationService: return new Android.App.NotificationManager ();
 			case PowerService: return new Android.OS.PowerManager ();
+			case InputMethodService: return new Android.Views.InputMethods.InputMethodManager ();
 			default: return null;
 			}
 		}
