@@ -198,6 +198,7 @@ namespace Obberio
                 OutputStream output = null;
                 try
                 {
+                    System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(outputPath));
                     input = new FileInputStream(inputPath);
                     output = new FileOutputStream(outputPath);
                     byte[] buffer = new byte[1024];

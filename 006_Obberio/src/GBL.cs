@@ -75,8 +75,8 @@ namespace Obberio
             }
            
         }           
-        public static string LocalIP { get; set; }
-        public static string PreFileIP { get; set; }
+        public static string LocalIP { get => Common.LocalIP; set => Common.LocalIP = value; }
+        public static string PreFileIP { get => Common.PreFileIP; set => Common.PreFileIP = value; }
         public static string LoginInfo { get; set; }
         public static ORA_Data ws { get; set; }
         public static AppInfo App = AppInfo.Create();
@@ -88,11 +88,11 @@ namespace Obberio
         /// reads only this flag.
         /// </summary>
         public static int iNetSig = 0;
-        public static string UserID = string.Empty;
-        public static string UserName = string.Empty;
-        public static string UserDept = string.Empty;
-        public static string CarNo = string.Empty;
-        public static string LineNo = string.Empty;
+        public static string UserID { get => Common.UserID; set => Common.UserID = value; }
+        public static string UserName { get => Common.UserName; set => Common.UserName = value; }
+        public static string UserDept { get => Common.UserDept; set => Common.UserDept = value; }
+        public static string CarNo { get => Common.CarNo; set => Common.CarNo = value; }
+        public static string LineNo { get => Common.LineNo; set => Common.LineNo = value; }
         /// <summary>
         /// Set when the class first loads, not when a user signs in, unless other code assigns it.
         /// </summary>
