@@ -269,9 +269,9 @@ namespace Obberio
         }
 
         /// <summary>
-        /// Returns the version from the first line whose split has 6 or 7 fields, with "V"/"v"
-        /// removed, for example " V1.2.3 " becomes "1.2.3". Returns an empty string if the file is
-        /// missing or no line matches.
+        /// Returns the version (the 7th field, as UpdateHelper reads it) from the first line that
+        /// has one, with "V"/"v" removed, for example " V1.2.3 " becomes "1.2.3". Returns an empty
+        /// string if the file is missing or no line matches.
         /// </summary>
         private static string GetVersion(string FilePath)
         {
@@ -284,7 +284,7 @@ namespace Obberio
                     while (sr.Peek() >= 0)
                     {
                         string[] ary = UpdateHelper.ExtraContent(sr.ReadLine());
-                        if (ary.Length == 6 || ary.Length == 7)//20240131 為讓版本號可以顯示兼容5碼或是6碼的版號
+                        if (ary.Length == 7)//20240131 為讓版本號可以顯示兼容5碼或是6碼的版號
                         {
                             version = ary[6].Trim().Replace("V", "").Replace("v", "");
                             return version;
