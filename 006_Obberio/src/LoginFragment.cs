@@ -18,6 +18,7 @@ using Android.Net;
 using Android.Provider;
 using Android.Device;
 using static Obberio.Scanner;
+using BarcodeLibrary;
 using Android.Graphics;
 using Com.Brinotia.Api.Common;
 using Com.Brinotia.Api.Clock;
