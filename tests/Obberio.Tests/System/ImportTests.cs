@@ -6,7 +6,7 @@ using Obberio.Csv;
 using Obberio.Sqlite;
 using Xunit;
 
-namespace Obberio.Tests.System
+namespace Obberio.Tests.Sys
 {
 	/// <summary>The update's CSV import into LineSearch.db and the ProgramVersion records, on a fresh device storage.</summary>
 	[Collection ("device storage and clock")]

@@ -7,7 +7,7 @@ using Android.Content;
 using BaseLibrary.Code.Setting;
 using Xunit;
 
-namespace Obberio.Tests.System
+namespace Obberio.Tests.Sys
 {
 	/// <summary>DownloadService's timer task against the replacement server, with the session the login sets.</summary>
 	[Collection ("device storage and clock")]
