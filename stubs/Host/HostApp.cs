@@ -104,6 +104,7 @@ namespace Host
 			case "quit":
 			case "exit":
 				quit = true;
+				ActivityThread.Shutdown ();
 				return "bye";
 			case "wait":
 				System.Threading.Thread.Sleep ((int) (double.Parse (Arg (rest, "seconds"), System.Globalization.CultureInfo.InvariantCulture) * 1000));

@@ -226,6 +226,34 @@ namespace StandIn
 				UiThread.Post (() => r.receiver.OnReceive (r.context, intent));
 		}
 
+		/// <summary>The device is switched off: the UI thread ends, the app's activities and services are
+		/// destroyed (their timers stop) and its receivers forgotten, so another app run can start afresh.</summary>
+		public static void Shutdown ()
+		{
+			UiThread.Stop ();
+			Killed = false;
+			var all = Activities;
+			lock (activities)
+				activities.Clear ();
+			foreach (var activity in all.Reverse ()) {
+				activity.IsFinishing = true;
+				if (activity.state == Activity.State.Resumed)
+					activity.PerformPause ();
+				if (activity.state == Activity.State.Paused || activity.state == Activity.State.Started)
+					activity.PerformStop ();
+				if (activity.state != Activity.State.Destroyed)
+					activity.PerformDestroy ();
+			}
+			foreach (var service in Services)
+				service.OnDestroy ();
+			lock (services)
+				services.Clear ();
+			lock (receivers)
+				receivers.Clear ();
+			foreach (var dialog in Screen.Dialogs)
+				Screen.Closed (dialog);
+		}
+
 		/// <summary>Ends the app's process: nothing of it runs any more (UiThread drops its work).</summary>
 		public static void Kill ()
 		{

@@ -85,7 +85,9 @@ namespace StandIn
 				Post (() => {
 					try { action (); } catch (Exception ex) { error = ex; } finally { done.Set (); }
 				});
-				done.Wait ();
+				while (!done.Wait (100))
+					if (ActivityThread.Killed)
+						throw new ProcessKilledException ();
 			}
 			if (error != null)
 				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (error).Throw ();

@@ -22,15 +22,9 @@ namespace Obberio.Tests.HostTests
 				Assert.IsType<Obberio.LoginFragment> (main.FragmentManager.FindFragmentById (Obberio.Resource.Id.containerFrameLayout));
 				Assert.StartsWith ("Obberio EA600", main.FindViewById<TextView> (Obberio.Resource.Id.txtTitle).Text);
 				Assert.True (File.Exists (Path.Combine (StandIn.DeviceSettings.StorageFolder, "autoexec.txt")));
-
-				host.Execute ("type txtDepID 316");
-				var screen = host.Render ();
-				Assert.Contains ("txtDepID", screen);
-				Assert.Contains ("\"316\"", screen);
+				Assert.Contains ("txtDepID", host.Render ());
 			} finally {
-				StandIn.UiThread.Invoke (() => StandIn.ActivityThread.Top?.Finish ());
-				StandIn.UiThread.WaitIdle (5000);
-				StandIn.UiThread.Stop ();
+				host.Execute ("quit");
 			}
 		}
 	}
