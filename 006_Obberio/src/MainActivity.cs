@@ -36,8 +36,8 @@ namespace Obberio
                 {
                     InitControl();
                     InitUI();
-                    InitService();
                     InitSomething();
+                    InitService();
                     CreateAutoExecFile();
 
                     ServiceControl(true);
@@ -90,8 +90,8 @@ namespace Obberio
                             {
                                 InitControl();
                                 InitUI();
-                                InitService();
                                 InitSomething();
+                                InitService();
                                 CreateAutoExecFile();
                             }
                             else
