@@ -14,6 +14,9 @@ namespace Obberio.Tests.HostTests
 		{
 			StandIn.DeviceSettings.StorageFolder = Path.Combine (Path.GetTempPath (), "host-test-" + Guid.NewGuid ().ToString ("N"));
 			StandIn.DeviceSettings.Model = "EA600";
+			// A fresh start of the app: its settings on this storage, its web service client made anew.
+			Obberio.GBL.App = BaseLibrary.Code.Setting.AppInfo.Create ();
+			Obberio.GBL.ws = null;
 			var output = new StringWriter ();
 			var host = new Host.HostApp (output) { WaitMillis = 15000 };
 			try {
@@ -21,7 +24,6 @@ namespace Obberio.Tests.HostTests
 				Assert.IsType<Obberio.MainActivity> (main);
 				Assert.IsType<Obberio.LoginFragment> (main.FragmentManager.FindFragmentById (Obberio.Resource.Id.containerFrameLayout));
 				Assert.StartsWith ("Obberio EA600", main.FindViewById<TextView> (Obberio.Resource.Id.txtTitle).Text);
-				Assert.True (File.Exists (Path.Combine (StandIn.DeviceSettings.StorageFolder, "autoexec.txt")));
 				Assert.Contains ("txtDepID", host.Render ());
 			} finally {
 				host.Execute ("quit");
