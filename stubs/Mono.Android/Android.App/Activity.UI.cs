@@ -22,7 +22,6 @@ namespace Android.App
 		public FragmentManager FragmentManager => fragmentManager ??= new FragmentManager (this);
 		public LayoutInflater LayoutInflater => LayoutInflater.FromContext (this);
 		public bool IsFinishing { get; internal set; }
-		public bool IsDestroyed => state == State.Destroyed;
 
 		public virtual void SetContentView (int layoutResID)
 		{

@@ -12,7 +12,7 @@ using Android.Widget;
 namespace Android.App
 {
 	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]
-	public partial class Dialog : Java.Lang.Object, IDialogInterface
+	public partial class Dialog : Java.Lang.Object
 	{
 		FrameLayout decor;
 		Window window;
@@ -91,8 +91,6 @@ namespace Android.App
 			Dismiss ();
 		}
 
-		public void Hide () => Dismiss ();
-
 		/// <summary>The back key on a dialog: a cancelable one is cancelled.</summary>
 		public virtual void OnBackPressed ()
 		{
@@ -149,7 +147,6 @@ namespace Android.App
 			public Builder SetCancelable (bool cancelable) { dialog.SetCancelable (cancelable); return this; }
 			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler) { dialog.SetButton (ButtonPositive, text, handler); return this; }
 			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler) { dialog.SetButton (ButtonNegative, text, handler); return this; }
-			public Builder SetNeutralButton (string text, EventHandler<DialogClickEventArgs> handler) { dialog.SetButton (ButtonNeutral, text, handler); return this; }
 			public AlertDialog Create () => dialog;
 
 			public AlertDialog Show ()

@@ -1,7 +1,6 @@
 // Stand-in for android.app.Fragment: a part of an activity's screen; its FragmentManager calls its
 // lifecycle and puts its view into its container.
 using Android.Content;
-using Android.Content.Res;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
@@ -19,11 +18,8 @@ namespace Android.App
 		public View View { get; internal set; }
 		public FragmentManager FragmentManager { get; internal set; }
 		public bool IsAdded { get; internal set; }
-		public bool IsResumed => state == FragmentManager.Resumed;
 		public int Id => containerId;
-		public Resources Resources => new Resources ();
 
-		public virtual void OnAttach (Context context) { }
 		public virtual void OnCreate (Bundle savedInstanceState) { }
 		public virtual View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
 		public virtual void OnViewCreated (View view, Bundle savedInstanceState) { }
@@ -32,9 +28,7 @@ namespace Android.App
 		public virtual void OnResume () { }
 		public virtual void OnPause () { }
 		public virtual void OnStop () { }
-		public virtual void OnDestroyView () { }
 		public virtual void OnDestroy () { }
-		public virtual void OnDetach () { }
 		public virtual void OnActivityResult (int requestCode, [GeneratedEnum] Result resultCode, Intent data) { }
 
 		public void StartActivity (Intent intent) => StandIn.ActivityThread.StartActivity (Activity, intent, null, -1);

@@ -162,7 +162,6 @@ namespace Android.App
 				case Initializing:
 					f.Activity = activity;
 					f.FragmentManager = this;
-					f.OnAttach (activity);
 					f.OnCreate (null);
 					break;
 				case Created:
@@ -197,13 +196,11 @@ namespace Android.App
 					f.OnStop ();
 					break;
 				case ActivityCreated:
-					f.OnDestroyView ();
 					(f.View?.Parent as ViewGroup)?.RemoveView (f.View);
 					f.View = null;
 					break;
 				case Created:
 					f.OnDestroy ();
-					f.OnDetach ();
 					f.Activity = null;
 					f.FragmentManager = null;
 					break;

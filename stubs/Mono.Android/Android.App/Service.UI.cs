@@ -13,7 +13,6 @@ namespace Android.App
 		public virtual StartCommandResult OnStartCommand (Intent intent, [GeneratedEnum] StartCommandFlags flags, int startId) => StartCommandResult.Sticky;
 		public virtual void OnDestroy () { }
 		public abstract IBinder OnBind (Intent intent);
-		public void StopSelf () => StandIn.ActivityThread.StopService (new Intent (this, GetType ()));
 	}
 
 	public enum StartCommandResult { StickyCompatibility = 0, Sticky = 1, NotSticky = 2, RedeliverIntent = 3 }

@@ -1,14 +1,8 @@
-// Stand-in for android.content.DialogInterface and the arguments of a dialog button click.
+// Stand-in for the arguments of a dialog button click (android.content.DialogInterface.OnClickListener).
 using System;
 
 namespace Android.Content
 {
-	public interface IDialogInterface : Android.Runtime.IJavaObject
-	{
-		void Cancel ();
-		void Dismiss ();
-	}
-
 	public class DialogClickEventArgs : EventArgs
 	{
 		public DialogClickEventArgs (int which) { Which = which; }

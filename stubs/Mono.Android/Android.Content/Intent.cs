@@ -10,22 +10,16 @@ namespace Android.Content
 		public const string ActionView = "android.intent.action.VIEW";
 		public const string CategoryHome = "android.intent.category.HOME";
 		public const string CategoryDefault = "android.intent.category.DEFAULT";
-		public const string CategoryLauncher = "android.intent.category.LAUNCHER";
 		public const string ExtraIntent = "android.intent.extra.INTENT";
 
 		Bundle extras;
 
 		public Intent () { }
 		public Intent (string action) { Action = action; }
-		public Intent (Intent o)
-		{
-			Action = o.Action; Component = o.Component; Package = o.Package; Flags = o.Flags; TargetType = o.TargetType;
-			extras = o.extras == null ? null : new Bundle (o.extras);
-		}
 		public Intent (Context packageContext, Type type)
 		{
 			TargetType = type;
-			Component = new ComponentName (null, type.FullName);
+			Component = new ComponentName (packageContext?.PackageName, type.FullName);
 		}
 		public Intent (Context packageContext, Java.Lang.Class cls) : this (packageContext, cls.Type) { }
 
@@ -53,8 +47,6 @@ namespace Android.Content
 		public Intent PutExtra (string name, string [] value) { Ensure ().PutStringArray (name, value); return this; }
 		public Intent PutExtras (Bundle bundle) { Ensure ().PutAll (bundle); return this; }
 		public string GetStringExtra (string name) => extras?.GetString (name);
-		public int GetIntExtra (string name, int defaultValue) => extras == null ? defaultValue : extras.GetInt (name, defaultValue);
-		public bool GetBooleanExtra (string name, bool defaultValue) => extras == null ? defaultValue : extras.GetBoolean (name, defaultValue);
 
 		public override string ToString () => $"Intent {{ {(Action == null ? "" : "act=" + Action + " ")}{(Component == null ? "" : "cmp=" + Component + " ")}{(Package == null ? "" : "pkg=" + Package + " ")}{(extras == null ? "" : "extras=" + extras)} }}";
 	}
@@ -63,8 +55,7 @@ namespace Android.Content
 	public enum ActivityFlags
 	{
 		GrantReadUriPermission = 0x1, GrantWriteUriPermission = 0x2, GrantPersistableUriPermission = 0x40, GrantPrefixUriPermission = 0x80,
-		ClearTask = 0x8000, ReorderToFront = 0x20000, BroughtToFront = 0x400000, ClearTop = 0x4000000,
-		NewTask = 0x10000000, SingleTop = 0x20000000, NoHistory = 0x40000000
+		BroughtToFront = 0x400000, ClearTop = 0x4000000, NewTask = 0x10000000, SingleTop = 0x20000000
 	}
 
 	/// <summary>Thrown when no activity can be found to handle an intent.</summary>

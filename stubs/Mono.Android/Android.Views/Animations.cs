@@ -9,8 +9,7 @@ namespace Android.Views.Animations
 		public long Duration { get; set; }
 		public int RepeatCount { get; set; }
 		public RepeatMode RepeatMode { get; set; } = RepeatMode.Restart;
-		public bool HasStarted { get; private set; }
-		public void StartNow () => HasStarted = true;
+		public void StartNow () { }
 	}
 
 	[Register ("android/view/animation/AlphaAnimation", DoNotGenerateAcw = true)]

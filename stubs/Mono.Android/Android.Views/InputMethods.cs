@@ -7,13 +7,8 @@ namespace Android.Views.InputMethods
 	[Register ("android/view/inputmethod/InputMethodManager", DoNotGenerateAcw = true)]
 	public sealed partial class InputMethodManager : Java.Lang.Object
 	{
-		/// <summary>The view the soft keyboard was last shown for.</summary>
-		public static View ShownFor { get; private set; }
-		public bool ShowSoftInput (View view, [GeneratedEnum] ShowFlags flags)
-		{
-			ShownFor = view;
-			return true;
-		}
+		/// <summary>The soft keyboard comes up for the view (the host's keys stand for it).</summary>
+		public bool ShowSoftInput (View view, [GeneratedEnum] ShowFlags flags) => true;
 	}
 
 	[Register ("android/view/inputmethod/BaseInputConnection", DoNotGenerateAcw = true)]

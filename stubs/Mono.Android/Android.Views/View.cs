@@ -43,7 +43,6 @@ namespace Android.Views
 		public bool Focusable { get; set; }
 		public View RootView { get { var v = this; while (v.Parent != null) v = v.Parent; return v; } }
 		public bool IsFocused => RootView.focused == this;
-		public bool HasFocus => FindFocus () != null;
 		/// <summary>The focused view of the window when it lies in this view.</summary>
 		public View FindFocus () => RootView.focused is View f && f.IsWithin (this) ? f : null;
 		/// <summary>Visible itself and in all its parents.</summary>
@@ -96,16 +95,6 @@ namespace Android.Views
 				root.focused.ClearFocus ();
 		}
 
-		/// <summary>The focused view inside this detached tree, handed to the window it joins.</summary>
-		internal View TakeFocused ()
-		{
-			var f = focused;
-			focused = null;
-			return f;
-		}
-
-		internal void SetFocusedOfRoot (View v) { if (focused == null) focused = v; }
-
 		/// <summary>A click: the Click handlers run.</summary>
 		public virtual bool PerformClick ()
 		{
@@ -157,11 +146,8 @@ namespace Android.Views
 		{
 			if (child.Parent != null)
 				throw new Java.Lang.Exception ("java.lang.IllegalStateException: The specified child already has a parent. You must call removeView() on the child's parent first.");
-			var focusedInChild = child.TakeFocused ();
 			children.Add (child);
 			child.Parent = this;
-			if (focusedInChild != null)
-				RootView.SetFocusedOfRoot (focusedInChild);
 		}
 
 		public virtual void RemoveView (View view)
@@ -198,12 +184,6 @@ namespace Android.Views
 			public LayoutParams (int width, int height) { Width = width; Height = height; }
 			public int Width { get; set; }
 			public int Height { get; set; }
-		}
-
-		[Register ("android/view/ViewGroup$MarginLayoutParams", DoNotGenerateAcw = true)]
-		public partial class MarginLayoutParams : LayoutParams
-		{
-			public MarginLayoutParams (int width, int height) : base (width, height) { }
 		}
 	}
 

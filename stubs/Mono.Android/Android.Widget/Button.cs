@@ -1,4 +1,4 @@
-// Stand-in for android.widget.Button, CompoundButton (CheckBox, RadioButton) and RadioGroup:
+// Stand-in for android.widget.Button, CompoundButton (RadioButton) and RadioGroup:
 // a click toggles a compound button; checking a radio button unchecks the others of its group and
 // raises the group's CheckedChange.
 using System;
@@ -48,12 +48,6 @@ namespace Android.Widget
 		}
 	}
 
-	[Register ("android/widget/CheckBox", DoNotGenerateAcw = true)]
-	public partial class CheckBox : CompoundButton
-	{
-		public CheckBox (Context context) : base (context) { }
-	}
-
 	[Register ("android/widget/RadioButton", DoNotGenerateAcw = true)]
 	public partial class RadioButton : CompoundButton
 	{
@@ -67,37 +61,18 @@ namespace Android.Widget
 	{
 		public RadioGroup (Context context) : base (context) { }
 
-		public int CheckedRadioButtonId { get; private set; } = NoId;
+		int checkedId = NoId;
 		public event EventHandler<CheckedChangeEventArgs> CheckedChange;
-
-		public void Check (int id)
-		{
-			if (FindViewById (id) is RadioButton rb)
-				rb.Checked = true;
-		}
-
-		public void ClearCheck ()
-		{
-			for (int i = 0; i < ChildCount; i++)
-				if (GetChildAt (i) is RadioButton rb)
-					rb.Checked = false;
-			SetChecked (NoId);
-		}
 
 		internal void ChildChecked (CompoundButton button)
 		{
 			for (int i = 0; i < ChildCount; i++)
 				if (GetChildAt (i) is RadioButton rb && rb != button)
 					rb.Checked = false;
-			SetChecked (button.Id);
-		}
-
-		void SetChecked (int id)
-		{
-			if (CheckedRadioButtonId == id)
+			if (checkedId == button.Id)
 				return;
-			CheckedRadioButtonId = id;
-			CheckedChange?.Invoke (this, new CheckedChangeEventArgs (this, id));
+			checkedId = button.Id;
+			CheckedChange?.Invoke (this, new CheckedChangeEventArgs (this, button.Id));
 		}
 
 		public override void AddView (View child)

@@ -11,7 +11,7 @@ namespace Android.Widget
 		public LinearLayout (Context context) : base (context) { }
 
 		[Register ("android/widget/LinearLayout$LayoutParams", DoNotGenerateAcw = true)]
-		public new partial class LayoutParams : MarginLayoutParams
+		public new partial class LayoutParams : ViewGroup.LayoutParams
 		{
 			public LayoutParams (int width, int height) : base (width, height) { }
 		}
@@ -21,18 +21,6 @@ namespace Android.Widget
 	public partial class FrameLayout : ViewGroup
 	{
 		public FrameLayout (Context context) : base (context) { }
-	}
-
-	[Register ("android/widget/RelativeLayout", DoNotGenerateAcw = true)]
-	public partial class RelativeLayout : ViewGroup
-	{
-		public RelativeLayout (Context context) : base (context) { }
-	}
-
-	[Register ("android/widget/ScrollView", DoNotGenerateAcw = true)]
-	public partial class ScrollView : FrameLayout
-	{
-		public ScrollView (Context context) : base (context) { }
 	}
 
 	[Register ("android/widget/ImageView", DoNotGenerateAcw = true)]

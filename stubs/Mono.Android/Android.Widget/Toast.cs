@@ -9,9 +9,7 @@ namespace Android.Widget
 	{
 		readonly string text;
 		Toast (string text) { this.text = text; }
-		public ToastLength Duration { get; set; }
-		public static Toast MakeText (Context context, string text, [GeneratedEnum] ToastLength duration) => new Toast (text) { Duration = duration };
-		public static Toast MakeText (Context context, int resId, [GeneratedEnum] ToastLength duration) => MakeText (context, StandIn.ResourceTable.GetString (resId), duration);
+		public static Toast MakeText (Context context, string text, [GeneratedEnum] ToastLength duration) => new Toast (text);
 		public void Show () => StandIn.Screen.Toast (text);
 	}
 

@@ -11,7 +11,6 @@ namespace StandIn
 	{
 		static readonly object gate = new object ();
 		static readonly Queue<Action> queue = new Queue<Action> ();
-		static readonly List<(DateTime due, Action action)> delayed = new List<(DateTime, Action)> ();
 		static Thread thread;
 		static int busy;
 
@@ -42,35 +41,23 @@ namespace StandIn
 				old = thread;
 				thread = null;
 				queue.Clear ();
-				delayed.Clear ();
 				Monitor.PulseAll (gate);
 			}
 			if (old != null && old != Thread.CurrentThread)
 				old.Join (5000);
 		}
 
-		public static void Post (Action action) => PostDelayed (action, 0);
-
-		public static void PostDelayed (Action action, long delayMillis)
+		/// <summary>Runs the action on the UI thread after the work queued before it.</summary>
+		public static void Post (Action action)
 		{
-			if (!IsStarted && delayMillis <= 0) {
+			if (!IsStarted) {
 				action ();
 				return;
 			}
 			lock (gate) {
-				if (delayMillis <= 0)
-					queue.Enqueue (action);
-				else
-					delayed.Add ((DateTime.UtcNow.AddMilliseconds (delayMillis), action));
+				queue.Enqueue (action);
 				Monitor.PulseAll (gate);
 			}
-		}
-
-		/// <summary>Removes delayed work not yet run (Handler.removeCallbacks).</summary>
-		public static void Remove (Action action)
-		{
-			lock (gate)
-				delayed.RemoveAll (d => d.action == action);
 		}
 
 		/// <summary>Runs the action on the UI thread and waits for it; its exception is thrown to the caller.</summary>
@@ -93,8 +80,8 @@ namespace StandIn
 				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (error).Throw ();
 		}
 
-		/// <summary>Waits until no work is queued or running and no async operation of the UI thread is pending
-		/// (delayed work such as timers does not count). False when the timeout passed first.</summary>
+		/// <summary>Waits until no work is queued or running and no async operation of the UI thread is pending.
+		/// False when the timeout passed first.</summary>
 		public static bool WaitIdle (int timeoutMillis)
 		{
 			var end = DateTime.UtcNow.AddMilliseconds (timeoutMillis);
@@ -117,25 +104,14 @@ namespace StandIn
 			while (true) {
 				Action next;
 				lock (gate) {
-					while (true) {
+					while (queue.Count == 0) {
 						if (!IsCurrent)
 							return;
-						var now = DateTime.UtcNow;
-						int i = delayed.FindIndex (d => d.due <= now);
-						if (i >= 0) {
-							next = delayed [i].action;
-							delayed.RemoveAt (i);
-							break;
-						}
-						if (queue.Count > 0) {
-							next = queue.Dequeue ();
-							break;
-						}
-						var wait = delayed.Count == 0 ? 1000 : Math.Max (1, (int) (delayed [0].due - now).TotalMilliseconds);
-						foreach (var d in delayed)
-							wait = Math.Min (wait, Math.Max (1, (int) (d.due - now).TotalMilliseconds));
-						Monitor.Wait (gate, wait);
+						Monitor.Wait (gate);
 					}
+					if (!IsCurrent)
+						return;
+					next = queue.Dequeue ();
 					busy++;
 				}
 				try {
