@@ -29,6 +29,7 @@ namespace Host
                             done / next: the soft keyboard's action key on the focused field
   scan <barcode>            scan a barcode with the device's scanner (the model's broadcast)
   photo <file>              put a picture in front of the camera (for camera barcode scans)
+  install <apk>             install an app on the device (as adb install does)
   result <ok|canceled|n> [key=value ...]   the app started for a result returns it
   wait <seconds>            let the time pass (timers run)
   quit                      leave
@@ -112,6 +113,8 @@ namespace Host
 			case "photo":
 				StandIn.Camera.Picture = Path.GetFullPath (Arg (rest, "file"));
 				return "the camera sees " + StandIn.Camera.Picture;
+			case "install":
+				return Device.Install (Path.GetFullPath (Arg (rest, "apk"))) == null ? "(not installed)" : null;
 			}
 			string said = null;
 			UiThread.Invoke (() => said = OnUiThread (command, rest));

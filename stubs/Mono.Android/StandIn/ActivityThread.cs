@@ -150,8 +150,10 @@ namespace StandIn
 			var type = intent.TargetType ?? FindType (intent.Component?.ClassName, typeof (Service));
 			if (type == null) {
 				var package = intent.Component?.PackageName ?? intent.Package;
-				if (package == null || Device.Find (package) == null)
+				if (package == null || Device.Find (package) == null) {
+					DeviceSettings.Show ("unable to start service " + intent + ": not found");
 					return null;
+				}
 				DeviceSettings.Show ("started service " + intent.Component);
 				return intent.Component;
 			}
