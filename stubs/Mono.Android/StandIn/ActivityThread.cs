@@ -67,8 +67,13 @@ namespace StandIn
 				return;
 			}
 			var package = intent.Component?.PackageName ?? intent.Package;
+			if (package == null && intent.Action == Intent.ActionView && intent.Type == "application/vnd.android.package-archive") {
+				// The system's package installer screen, its Install button pressed.
+				Device.Install (intent.Data.Path);
+				return;
+			}
 			if (package == null) {
-				// An implicit intent (settings screens, the package installer): a system screen takes it.
+				// An implicit intent (settings screens): a system screen takes it.
 				DeviceSettings.Show ("system screen opened for " + intent);
 				return;
 			}

@@ -29,6 +29,17 @@ namespace StandIn
 
 		public static DateTime Now => DateTime.Now + ClockOffset;
 
+		/// <summary>Where the device keeps the APKs it installed (Android's /data/app), beside the storage folder: they stay installed when the app starts again.</summary>
+		public static string AppFolder => Path.Combine (DeviceSettings.StorageFolder.TrimEnd ('/') + "-data", "app");
+
+		static Device ()
+		{
+			if (Directory.Exists (AppFolder))
+				foreach (var apk in Directory.GetFiles (AppFolder, "*.apk"))
+					if (ReadApk (apk) is InstalledPackage p)
+						Packages [p.PackageName] = p;
+		}
+
 		public static void SetClock (DateTime local)
 		{
 			ClockOffset = local - DateTime.Now;
@@ -70,6 +81,11 @@ namespace StandIn
 				DeviceSettings.Show ($"install failed: {apkPath} is no valid APK");
 				return null;
 			}
+			var kept = Path.Combine (AppFolder, pkg.PackageName + ".apk");
+			Directory.CreateDirectory (AppFolder);
+			if (Path.GetFullPath (apkPath) != kept)
+				File.Copy (apkPath, kept, true);
+			pkg.ApkPath = kept;
 			lock (gate)
 				Packages [pkg.PackageName] = pkg;
 			DeviceSettings.Show ($"installed {pkg.PackageName} {pkg.VersionName} ({pkg.VersionCode})");

@@ -25,17 +25,47 @@ apk AddressSearch com.brinotia.software.LineNoSearch 1 1.0.0
 apk Invoice com.brinotia.printuniforminvoice 1 1.0.0
 apk Obberio_101 com.example.producttrader 1 1.0.0
 
-# The app's own APK comes zipped (UpdateHelper.ProcessZipFile also copies it to Kestrel.apk).
-apk PS_WinCE Obberio.Obberio 1 1.0.0
-mv PS_WinCE_1.0.0.apk "$tmp/PS_WinCE.apk"
-(cd "$tmp" && zip -X -q PS_WinCE_1.0.0.zip PS_WinCE.apk) && mv "$tmp/PS_WinCE_1.0.0.zip" .
+# The app's own APK comes zipped (UpdateHelper.ProcessZipFile also copies it to Kestrel.apk), one version
+# above the running app (Properties/AndroidManifest.xml: 1.0.0), so the first start updates the app.
+apk PS_WinCE Obberio.Obberio 2 1.0.1
+mv PS_WinCE_1.0.1.apk "$tmp/PS_WinCE.apk"
+(cd "$tmp" && zip -X -q PS_WinCE_1.0.1.zip PS_WinCE.apk) && mv "$tmp/PS_WinCE_1.0.1.zip" .
 
-# StationCode.csv goes to Obberio/DB (InsertCsv: Code,Name after a header line).
+# The CSVs go to Obberio/DB, where InsertCsv loads them into LineSearch.db (columns after a header line).
 cat > "$tmp/StationCode.csv" <<'EOF'
 Code,Name
 121,桃園營業所
 299,台北轉運中心
 316,台中營業所
+EOF
+cat > "$tmp/AddressList.csv" <<'EOF'
+PostCode,City,Country,Road,Type,StartNo,EndNo,LineNo
+408,台中市,南屯區,公益路二段,全,1,999,31601
+407,台中市,西屯區,台灣大道三段,單,1,599,31602
+100,台北市,中正區,重慶南路一段,全,1,199,29901
+EOF
+cat > "$tmp/ZipCode.csv" <<'EOF'
+LineNo,RangeCode,SlideNo
+31601,408,A1
+31602,407
+29901,100,B2
+EOF
+cat > "$tmp/RoadSpelling.csv" <<'EOF'
+Road,FirstCode,SecondCode,ThirdCode
+公益路二段,G,Y,L
+台灣大道三段,T,W,D
+重慶南路一段,C,Q,N
+EOF
+cat > "$tmp/City.csv" <<'EOF'
+City,OrderNo
+台北市,1
+新北市,2
+台中市,3
+EOF
+cat > "$tmp/RemoteZip.csv" <<'EOF'
+ZIPCODE
+880
+951
 EOF
 # Msg_Schema.xml: the layout of the messages the handheld receives (RFMSG_MASTER of schema.sql).
 cat > "$tmp/Msg_Schema.xml" <<'EOF'
@@ -53,7 +83,7 @@ cat > "$tmp/Msg_Schema.xml" <<'EOF'
   </xs:element>
 </xs:schema>
 EOF
-for f in StationCode.csv Msg_Schema.xml; do
+for f in StationCode.csv AddressList.csv ZipCode.csv RoadSpelling.csv City.csv RemoteZip.csv Msg_Schema.xml; do
 	rm -f "${f%.*}.zip"
 	(cd "$tmp" && zip -X -q "${f%.*}.zip" "$f") && mv "$tmp/${f%.*}.zip" .
 done

@@ -90,6 +90,8 @@ namespace StandIn.Brinotia
 				removed = Device.Packages.Remove (pkg ?? "");
 			if (!removed)
 				return Missing (pkg);
+			if (File.Exists (Path.Combine (Device.AppFolder, pkg + ".apk")))
+				File.Delete (Path.Combine (Device.AppFolder, pkg + ".apk"));
 			Vendor.Show ($"app {pkg} removed");
 			return null;
 		}

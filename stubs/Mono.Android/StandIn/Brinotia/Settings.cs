@@ -198,6 +198,8 @@ namespace StandIn.Brinotia
 			case "RunFactoryReset":
 				lock (Device.Packages)
 					Device.Packages.Clear ();
+				if (Directory.Exists (Device.AppFolder))
+					Directory.Delete (Device.AppFolder, true);
 				Device.Reboot ("factory reset");
 				return Answer (signature, 0, "", null, null);
 			case "acquireWakeLock":
