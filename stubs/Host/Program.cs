@@ -16,6 +16,7 @@ namespace Host
 				Console.Error.WriteLine ("usage: mono Host.exe [app.dll]  (no app at " + path + ")");
 				return 2;
 			}
+			StandIn.Device.PowerOn ();
 			return Run (Assembly.LoadFrom (path), Console.In, Console.Out);
 		}
 

@@ -29,10 +29,11 @@ namespace StandIn
 
 		public static DateTime Now => DateTime.Now + ClockOffset;
 
-		/// <summary>Where the device keeps the APKs it installed (Android's /data/app), beside the storage folder: they stay installed when the app starts again.</summary>
+		/// <summary>Where the device keeps the APKs it installed (Android's /data/app), beside the storage folder.</summary>
 		public static string AppFolder => Path.Combine (DeviceSettings.StorageFolder.TrimEnd ('/') + "-data", "app");
 
-		static Device ()
+		/// <summary>The device switched on: the packages it installed on earlier runs are there again.</summary>
+		public static void PowerOn ()
 		{
 			if (Directory.Exists (AppFolder))
 				foreach (var apk in Directory.GetFiles (AppFolder, "*.apk"))
