@@ -17,9 +17,11 @@ namespace Obberio.Tests.Sys
 			StandIn.DeviceSettings.StorageFolder = Path.Combine (Path.GetTempPath (), "import-test-" + Guid.NewGuid ().ToString ("N"));
 		}
 
-		static void WaitForToast (string prefix)
+		readonly int toasts = StandIn.Screen.Toasts.Count;
+
+		void WaitForToast (string prefix)
 		{
-			for (int i = 0; i < 200 && !StandIn.Screen.Toasts.Any (t => t.StartsWith (prefix)); i++)
+			for (int i = 0; i < 200 && !StandIn.Screen.Toasts.Skip (toasts).Any (t => t.StartsWith (prefix)); i++)
 				Thread.Sleep (50);
 		}
 
@@ -49,7 +51,7 @@ namespace Obberio.Tests.Sys
 			new InsertCsv (new Android.App.Activity ()).doImport ();
 			WaitForToast ("匯入失敗");
 
-			Assert.Contains (StandIn.Screen.Toasts, t => t.StartsWith ("匯入失敗"));
+			Assert.Contains (StandIn.Screen.Toasts.Skip (toasts), t => t.StartsWith ("匯入失敗"));
 			Assert.True (File.Exists (Path.Combine (GBL.DBFolder, "City.csv")));
 		}
 
