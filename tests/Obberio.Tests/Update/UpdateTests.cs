@@ -21,14 +21,22 @@ namespace Obberio.Tests.Update
 		readonly Dictionary<string, InstalledPackage> installed;
 		readonly int toasts = Screen.Toasts.Count;
 
-		public UpdateTests ()
+		static readonly string data = Path.Combine (AppDomain.CurrentDomain.BaseDirectory, "data");
+
+		static global::WebService.Server Serve (string folder)
 		{
 			var probe = new TcpListener (IPAddress.Loopback, 0);
 			probe.Start ();
 			int port = ((IPEndPoint) probe.LocalEndpoint).Port;
 			probe.Stop ();
-			server = new global::WebService.Server (port, Path.Combine (AppDomain.CurrentDomain.BaseDirectory, "data"), Path.Combine (Path.GetTempPath (), Guid.NewGuid () + ".db"));
+			var server = new global::WebService.Server (port, folder, Path.Combine (Path.GetTempPath (), Guid.NewGuid () + ".db"));
 			server.Start ();
+			return server;
+		}
+
+		public UpdateTests ()
+		{
+			server = Serve (data);
 			DeviceSettings.StorageFolder = Path.Combine (Path.GetTempPath (), "update-test-" + Guid.NewGuid ().ToString ("N"));
 			_ = AppManifest.App;
 			lock (Device.Packages)
@@ -104,6 +112,26 @@ namespace Obberio.Tests.Update
 				Thread.Sleep (50);
 			Assert.Equal ("1.0.0", main.PackageManager.GetPackageInfo ("com.brinotia.printuniforminvoice", 0).VersionName);
 			Assert.NotNull (Device.Find ("com.brinotia.software.LineNoSearch"));
+		}
+
+		[Fact]
+		public async Task ABrokenZipIsNotRecordedAndATargetOutsideTheFolderNotWritten ()
+		{
+			var server = DeviceSettings.StorageFolder + "-server";
+			var folder = Directory.CreateDirectory (Path.Combine (server, "C", "WinCE_Prg", "EA600")).FullName;
+			File.Copy (Path.Combine (data, "schema.sql"), Path.Combine (server, "schema.sql"));
+			File.WriteAllText (Path.Combine (folder, "UpdateList.txt"), "City,City.csv,2024/05/01 08:00:00,City.zip,3,0\nX,../x.txt,2024/05/01 08:00:00,x.dat,1,0\n");
+			File.WriteAllText (Path.Combine (folder, "City.zip"), "no ZIP");
+			File.WriteAllText (Path.Combine (folder, "x.dat"), "x");
+			var main = Start ("http://127.0.0.1:9/");
+			using (var other = Serve (server)) {
+				GBL.ws = new WS.ORA_Data { Url = other.Url, Timeout = 10000 };
+				Assert.True (await new UpdateHelper ().UpdateAll (main, new [] { "UpdateList.txt" }, null, false));
+			}
+
+			Assert.True (Toasted ("解壓縮檔案失敗"));
+			Assert.Null (new UpdateProgramManager ().Query ("City.csv"));
+			Assert.False (File.Exists (Path.Combine (DeviceSettings.StorageFolder, "x.txt")));
 		}
 
 		[Fact]
