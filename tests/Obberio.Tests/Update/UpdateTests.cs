@@ -108,7 +108,7 @@ namespace Obberio.Tests.Update
 
 			Assert.True (await new UpdateHelper ().UpdateAll (main, new [] { "AddressSearch_List.txt", "Invoice_List.txt" }, null, false));
 
-			for (int i = 0; i < 100 && Device.Find ("com.brinotia.printuniforminvoice") == null; i++)
+			for (int i = 0; i < 100 && (Device.Find ("com.brinotia.printuniforminvoice") == null || Device.Find ("com.brinotia.software.LineNoSearch") == null); i++)
 				Thread.Sleep (50);
 			Assert.Equal ("1.0.0", main.PackageManager.GetPackageInfo ("com.brinotia.printuniforminvoice", 0).VersionName);
 			Assert.NotNull (Device.Find ("com.brinotia.software.LineNoSearch"));
