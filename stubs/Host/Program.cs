@@ -10,7 +10,7 @@ namespace Host
 	{
 		public static int Main (string [] args)
 		{
-			Console.OutputEncoding = System.Text.Encoding.UTF8;
+			Console.OutputEncoding = new System.Text.UTF8Encoding (false);
 			var path = args.Length > 0 ? args [0] : Path.Combine (AppDomain.CurrentDomain.BaseDirectory, "Obberio.dll");
 			if (!File.Exists (path)) {
 				Console.Error.WriteLine ("usage: mono Host.exe [app.dll]  (no app at " + path + ")");
