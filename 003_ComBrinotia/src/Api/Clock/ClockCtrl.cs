@@ -4,7 +4,11 @@ using Android.Runtime;
 using Java.Interop;
 using Android.App;
 using Android.Content;
+using Android.Database;
 using Android.OS;
+using Android.Util;
+using Android.Views;
+using Android.Widget;
 
 namespace Com.Brinotia.Api.Clock
 {

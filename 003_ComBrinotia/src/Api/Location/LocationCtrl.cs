@@ -1,5 +1,7 @@
 using System;
 using Android.Runtime;
+using Android.Views;
+using Android.Widget;
 using Android.OS;
 using Java.Interop;
 

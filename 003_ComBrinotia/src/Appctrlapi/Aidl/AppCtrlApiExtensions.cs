@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Android.OS;
 using Com.Brinotia.Appctrlapi.Aidl;
+using Java.Util;
 
 namespace Com.Brinotia.Appctrlapi.Aidl
 {

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Android.Views;
 using Android.OS;
 using Java.Interop;
 
