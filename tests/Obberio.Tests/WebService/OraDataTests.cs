@@ -22,6 +22,7 @@ namespace Obberio.Tests.WebService
 			probe.Stop ();
 			server = new global::WebService.Server (port, Path.Combine (AppDomain.CurrentDomain.BaseDirectory, "data"), Path.Combine (Path.GetTempPath (), Guid.NewGuid () + ".db"));
 			server.Start ();
+			Directory.CreateDirectory (Obberio.GBL.App.RootPath);  // the settings folder the client reads its URL from (the app's start creates it)
 			ws = new ORA_Data { Url = server.Url, Timeout = 10000 };
 		}
 
