@@ -1082,9 +1082,6 @@ namespace Obberio {
 			// aapt resource value: 0x7f0b00f8
 			public const int fl_container = 2131427576;
 			
-			// aapt resource value: 0x7f0b00f9
-			public const int LoginActivity = 2131427577;
-			
 			// aapt resource value: 0x7f0b00fa
 			public const int rbGroupPrintSetting = 2131427578;
 			
