@@ -12,4 +12,5 @@ mono stubs/WebService/bin/Debug/net48/WebService.exe >/dev/null &
 server=$!
 trap 'kill $server 2>/dev/null' EXIT
 sleep 1
+kill -0 $server 2>/dev/null || { echo "the web service did not start (is 127.0.0.1:8090 taken?)" >&2; exit 1; }
 mono stubs/Host/bin/Debug/net48/Host.exe "$@"
