@@ -23,7 +23,8 @@ namespace Obberio.Tests.WebService
 			server = new global::WebService.Server (port, Path.Combine (AppDomain.CurrentDomain.BaseDirectory, "data"), Path.Combine (Path.GetTempPath (), Guid.NewGuid () + ".db"));
 			server.Start ();
 			Directory.CreateDirectory (Obberio.GBL.App.RootPath);  // the settings folder the client reads its URL from (the app's start creates it)
-			ws = new ORA_Data { Url = server.Url, Timeout = 10000 };
+			Obberio.GBL.App.WebserviceURL = server.Url;
+			ws = new ORA_Data { Timeout = 10000 };
 		}
 
 		public void Dispose ()
