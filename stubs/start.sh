@@ -2,7 +2,7 @@
 # Starts the program as the device would run it: the stand-ins it needs (the replacement web service
 # on 127.0.0.1:8090, chrony as the NTP server when it can run here), then the start host, which
 # launches MainActivity and reads the person's commands from stdin (type `help`). Arguments go to the
-# host (an app assembly other than Obberio.dll). DEVICE_MODEL, DEVICE_STORAGE, DEVICE_DENIED set the device.
+# host (an app assembly other than Obberio.dll). DEVICE_MODEL, DEVICE_STORAGE, DEVICE_DENIED, DEVICE_CLOCK set the device.
 set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build -v q -nologo stubs/WebService/WebService.csproj >/dev/null

@@ -18,8 +18,8 @@ namespace StandIn
 	public static class Device
 	{
 		static readonly object gate = new object ();
-		/// <summary>Difference between the device clock and this machine's clock (set by SetCurrentTime / ClockCtrl).</summary>
-		public static TimeSpan ClockOffset;
+		/// <summary>Difference between the device clock and this machine's clock (set by SetCurrentTime / ClockCtrl; at start from DEVICE_CLOCK, the time the device's clock shows).</summary>
+		public static TimeSpan ClockOffset = DateTime.TryParse (Environment.GetEnvironmentVariable ("DEVICE_CLOCK"), out var shown) ? shown - DateTime.Now : TimeSpan.Zero;
 		public static string TimeZone = "Asia/Taipei";
 		public static bool HomeKeyEnabled = true, StatusBarEnabled = true;
 		public static int Reboots;
