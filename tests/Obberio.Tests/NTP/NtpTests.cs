@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Threading;
+using Android.Content;
 using NTPLibrary;
 using Xunit;
 
@@ -41,41 +43,76 @@ namespace Obberio.Tests.Ntp
 	public class DeviceStorageAndClock { }
 
 	[Collection ("device storage and clock")]
-	public class NtpTests
+	public class NtpTests : IDisposable
 	{
+		readonly string model = StandIn.DeviceSettings.Model;
+		readonly Android.App.Activity context = new Android.App.Activity ();
+		Intent Service => new Intent (context, typeof (NTPService));
+
 		public NtpTests ()
 		{
 			StandIn.DeviceSettings.StorageFolder = Path.Combine (Path.GetTempPath (), "ntp-test-" + Guid.NewGuid ().ToString ("N"));
 		}
 
+		public void Dispose () => StandIn.DeviceSettings.Model = model;
+
 		static void ShipSetting (string text) => File.WriteAllText (Path.Combine (NTP.RootPath, "NTPSetting.txt"), text);
 
+		static string Log => File.ReadAllText (Directory.GetFiles (Path.Combine (NTP.RootPath, "Log")) [0]);
+
+		// As MainActivity.ServiceControl(true) does: the setting the server's update list delivers, then the service.
 		[ChronyFact]
-		public void StartNtpSetsTheDeviceClockFromChrony ()
+		public void TheServiceSetsTheDeviceClockFromChrony ()
 		{
-			// The setting as the server's update list delivers it.
 			ShipSetting (File.ReadAllText (Path.Combine (ChronyFactAttribute.Repo, "stubs/WebService/data/C/WinCE_Prg/EA600/NTPSetting.dat")));
 			Assert.True (NTP.LoadNTPSetting ());
-			Assert.Equal ("127.0.0.1", NTP.NTPServer);
 			StandIn.Device.SetClock (DateTime.Now.AddDays (-3));
 
-			NTP.StartNTP ();
+			context.StartService (Service);
+			for (int i = 0; i < 100 && StandIn.Device.ClockOffset.TotalDays < -1; i++)
+				Thread.Sleep (50);
+			context.StopService (Service);
 
-			Assert.InRange ((StandIn.Device.Now - DateTime.Now).TotalSeconds, -2, 2);
+			Assert.InRange (StandIn.Device.ClockOffset.TotalSeconds, -2, 2);
 		}
 
-		[Fact]
-		public void AnUnknownServerIsLoggedAndTheClockKept ()
+		// EA520 sets date and hours:minutes through ClockCtrl.
+		[ChronyFact]
+		public void OnEA520ClockCtrlSetsDateAndTime ()
 		{
-			ShipSetting ("NTPServer=no-such-host.invalid\nNTPTimer=60\n");
+			ShipSetting ("NTPServer=127.0.0.1\nNTPTimer=60\n");
+			NTP.LoadNTPSetting ();
+			StandIn.DeviceSettings.Model = "EA520";
+			StandIn.Device.SetClock (DateTime.Now.AddDays (-3).AddHours (-5));
+
+			context.StartService (Service);
+			for (int i = 0; i < 100 && Math.Abs (StandIn.Device.ClockOffset.TotalMinutes) > 1; i++)
+				Thread.Sleep (50);
+			context.StopService (Service);
+
+			Assert.InRange (StandIn.Device.ClockOffset.TotalSeconds, -61, 2);
+		}
+
+		// Started twice (OnCreate, OnResume), stopped (OnPause): no timer asks again; the unknown name is logged.
+		[Fact]
+		public void AnUnknownServerIsLoggedAndNoTimerOutlivesTheService ()
+		{
+			ShipSetting ("NTPServer=no-such-host.invalid\nNTPTimer=1\n");
 			NTP.LoadNTPSetting ();
 			StandIn.Device.SetClock (DateTime.Now.AddDays (-3));
 
-			NTP.StartNTP ();
+			context.StartService (Service);
+			context.StartService (Service);
+			for (int i = 0; i < 100 && !Directory.Exists (Path.Combine (NTP.RootPath, "Log")); i++)
+				Thread.Sleep (50);
+			context.StopService (Service);
+			Thread.Sleep (300);
+			string logged = Log;
+			Thread.Sleep (1300);
 
-			Assert.InRange ((DateTime.Now - StandIn.Device.Now).TotalDays, 2.9, 3.1);
-			var log = Directory.GetFiles (Path.Combine (NTP.RootPath, "Log")) [0];
-			Assert.Contains ("NTP GetNetworkTime fail message", File.ReadAllText (log));
+			Assert.Contains ("NTP GetNetworkTime fail message", logged);
+			Assert.Equal (logged, Log);
+			Assert.InRange (StandIn.Device.ClockOffset.TotalDays, -3.1, -2.9);
 		}
 	}
 }
