@@ -22,7 +22,9 @@ namespace Obberio.Tests.WebService
 			probe.Stop ();
 			server = new global::WebService.Server (port, Path.Combine (AppDomain.CurrentDomain.BaseDirectory, "data"), Path.Combine (Path.GetTempPath (), Guid.NewGuid () + ".db"));
 			server.Start ();
-			ws = new ORA_Data { Url = server.Url, Timeout = 10000 };
+			Directory.CreateDirectory (Obberio.GBL.App.RootPath);  // the settings folder the client reads its URL from (the app's start creates it)
+			Obberio.GBL.App.WebserviceURL = server.Url;
+			ws = new ORA_Data { Timeout = 10000 };
 		}
 
 		public void Dispose ()
