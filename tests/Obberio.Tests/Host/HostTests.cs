@@ -16,6 +16,12 @@ namespace Obberio.Tests.HostTests
 			StandIn.DeviceSettings.Model = "EA600";
 			// A fresh start of the app: its settings on this storage, its web service client made anew.
 			Obberio.GBL.App = BaseLibrary.Code.Setting.AppInfo.Create ();
+			// No server answers (a free port): the start's update fails as it does offline.
+			var probe = new System.Net.Sockets.TcpListener (System.Net.IPAddress.Loopback, 0);
+			probe.Start ();
+			Directory.CreateDirectory (Obberio.GBL.App.RootPath);
+			Obberio.GBL.App.WebserviceURL = $"http://127.0.0.1:{((System.Net.IPEndPoint) probe.LocalEndpoint).Port}/ORA_Data.asmx";
+			probe.Stop ();
 			Obberio.GBL.ws = null;
 			var output = new StringWriter ();
 			var host = new Host.HostApp (output) { WaitMillis = 15000 };
