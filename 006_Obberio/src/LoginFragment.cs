@@ -555,7 +555,7 @@ namespace Obberio
         private void OpenMainMenu()
         {
             ClearAllFragment();
-            FragmentManager.BeginTransaction().AddToBackStack(null).Add(Resource.Id.LoginActivity, new MainMenuFragment()).Commit();
+            FragmentManager.BeginTransaction().AddToBackStack(null).Add(Resource.Id.containerFrameLayout, new MainMenuFragment()).Commit();
         }
         private bool CheckDeptID(string adeptid)
         {
