@@ -86,6 +86,7 @@ namespace Android.Content.PM
 			public void Commit (IntentSender statusReceiver)
 			{
 				var caller = SynchronizationContext.Current;
+				caller?.OperationStarted ();  // the caller's thread has work pending until the status is back (as an AsyncOperation)
 				owner.Remove (id);
 				Task.Run (() => {
 					var status = new Intent ();
@@ -115,6 +116,7 @@ namespace Android.Content.PM
 						caller.Post (send, null);
 					else
 						send (null);
+					caller?.OperationCompleted ();
 				});
 			}
 

@@ -229,7 +229,7 @@ namespace StandIn
 		}
 
 		/// <summary>The device is switched off: the UI thread ends, the app's activities and services are
-		/// destroyed (their timers stop) and its receivers forgotten, so another app run can start afresh.</summary>
+		/// destroyed (their timers stop), its receivers and toasts forgotten, so another app run can start afresh.</summary>
 		public static void Shutdown ()
 		{
 			UiThread.Stop ();
@@ -254,6 +254,7 @@ namespace StandIn
 				receivers.Clear ();
 			foreach (var dialog in Screen.Dialogs)
 				Screen.Closed (dialog);
+			Screen.ClearToasts ();
 		}
 
 		/// <summary>Ends the app's process: nothing of it runs any more (UiThread drops its work).</summary>

@@ -74,6 +74,7 @@ namespace StandIn
 
 		internal static void Opened (Android.App.Dialog d) { lock (dialogs) if (!dialogs.Contains (d)) dialogs.Add (d); }
 		internal static void Closed (Android.App.Dialog d) { lock (dialogs) dialogs.Remove (d); }
+		internal static void ClearToasts () { lock (toasts) toasts.Clear (); }
 
 		internal static void Toast (string text)
 		{
