@@ -39,6 +39,13 @@ namespace StandIn
 
 		public static void Register (string jniName, JavaClass cls) { lock (classes) classes [jniName] = cls; }
 
+		/// <summary>The JNI name a class was registered under.</summary>
+		public static string NameOf (JavaClass cls)
+		{
+			lock (classes)
+				return classes.FirstOrDefault (e => e.Value == cls).Key ?? "java/lang/Object";
+		}
+
 		public static JavaClass Get (string jniName)
 		{
 			lock (classes) {
@@ -101,21 +108,11 @@ namespace StandIn
 			switch (value) {
 			case null: return null;
 			case string _: return "java/lang/String";
-			case JavaPeer p: return JavaClassName (p.Class);
+			case JavaPeer p: return JavaClasses.NameOf (p.Class);
 			case Java.Lang.Object o: return JniNameOf (o.GetType ());
 			case Array a: return "[" + JniTypeOf (a.GetType ().GetElementType ());
 			default: return "java/lang/Object";
 			}
-		}
-
-		static string JavaClassName (JavaClass c)
-		{
-			lock (typeof (JavaClasses)) {
-				foreach (var f in typeof (JavaClasses).GetField ("classes", BindingFlags.NonPublic | BindingFlags.Static).GetValue (null) as Dictionary<string, JavaClass>)
-					if (f.Value == c)
-						return f.Key;
-			}
-			return "java/lang/Object";
 		}
 
 		public static string JniNameOf (Type t)
