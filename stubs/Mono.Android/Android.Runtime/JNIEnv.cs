@@ -58,8 +58,6 @@ namespace Android.Runtime
 	{
 		static readonly List<(string name, string sig)> methodIds = new List<(string, string)> { (null, null) };
 
-		public static IntPtr Handle => IntPtr.Zero;
-
 		public static IntPtr NewString (string text) => JavaVM.NewHandle (text);
 		public static string GetString (IntPtr value, JniHandleOwnership transfer) => (string) JavaVM.Resolve (value);
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
@@ -127,8 +125,6 @@ namespace Android.Runtime
 			return copy;
 		}
 
-		public static T [] GetArray<T> (IntPtr array) => (T []) GetArray (array, JniHandleOwnership.DoNotTransfer, typeof (T));
-
 		/// <summary>Copies a Java array's elements back into a managed one.</summary>
 		public static void CopyArray<T> (IntPtr src, T [] dest)
 		{
@@ -161,12 +157,6 @@ namespace Android.Runtime
 
 		public static IntPtr ToLocalJniHandle (IList<T> items)
 			=> items == null ? IntPtr.Zero : JavaVM.NewHandle (items.Select (v => JavaVM.ToJavaSide (v)).ToList ());
-	}
-
-	public class JavaList : List<object>
-	{
-		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => JavaList<object>.FromJniHandle (handle, transfer) as IList;
-		public static IntPtr ToLocalJniHandle (IList items) => items == null ? IntPtr.Zero : JavaList<object>.ToLocalJniHandle (items.Cast<object> ().ToList ());
 	}
 
 	/// <summary>A Java map seen from managed code; its Java side is a Dictionary&lt;object, object&gt;.</summary>

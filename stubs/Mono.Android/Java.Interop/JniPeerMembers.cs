@@ -126,8 +126,6 @@ namespace Java.Interop
 			=> JniPeerMembers.ObjectResult (Call (encodedMember, self, parameters));
 		public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			=> InvokeVirtualObjectMethod (encodedMember, self, parameters);
-		public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-			=> InvokeVirtualObjectMethod (encodedMember, self, parameters);
 		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			=> (bool) Call (encodedMember, self, parameters);
 		public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
@@ -136,8 +134,6 @@ namespace Java.Interop
 			=> Convert.ToInt32 (Call (encodedMember, self, parameters));
 		public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			=> InvokeVirtualInt32Method (encodedMember, self, parameters);
-		public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-			=> Convert.ToInt64 (Call (encodedMember, self, parameters));
 		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			=> Call (encodedMember, self, parameters);
 		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
@@ -157,8 +153,6 @@ namespace Java.Interop
 
 		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => JniPeerMembers.ObjectResult (Call (encodedMember, parameters));
 		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters);
-		public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => (bool) Call (encodedMember, parameters);
-		public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => Convert.ToInt32 (Call (encodedMember, parameters));
 	}
 
 	public sealed class JniStaticFields
@@ -168,18 +162,9 @@ namespace Java.Interop
 
 		static string Name (string encodedMember) => JniPeerMembers.Split (encodedMember).name;
 		public bool GetBooleanValue (string encodedMember) => members.JavaClass.GetStatic (Name (encodedMember)) is bool b && b;
-		public int GetInt32Value (string encodedMember) => Convert.ToInt32 (members.JavaClass.GetStatic (Name (encodedMember)) ?? 0);
 		public JniObjectReference GetObjectValue (string encodedMember) => JniPeerMembers.ObjectResult (members.JavaClass.GetStatic (Name (encodedMember)));
 		public void SetValue (string encodedMember, bool value) => members.JavaClass.SetStatic (Name (encodedMember), value);
 		public void SetValue (string encodedMember, int value) => members.JavaClass.SetStatic (Name (encodedMember), value);
 		public void SetValue (string encodedMember, JniObjectReference value) => members.JavaClass.SetStatic (Name (encodedMember), JavaVM.Resolve (value.Handle));
-	}
-
-	public static class JniEnvironment
-	{
-		public static class References
-		{
-			public static void Dispose (ref JniObjectReference reference) { }
-		}
 	}
 }

@@ -37,9 +37,6 @@ namespace Java.Lang
 				StandIn.JavaVM.SetManaged (value, this);
 		}
 
-		/// <summary>The Java-side value behind this peer.</summary>
-		public object JavaSide => StandIn.JavaVM.Resolve (handle);
-
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 			=> GetObject<T> (handle, transfer);
 
