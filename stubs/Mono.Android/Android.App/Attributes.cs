@@ -29,7 +29,6 @@ namespace Android.App
 	{
 		public IntentFilterAttribute (string [] actions) { Actions = actions; }
 		public string [] Actions { get; }
-		public string [] Categories { get; set; }
 	}
 }
 

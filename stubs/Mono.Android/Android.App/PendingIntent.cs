@@ -1,6 +1,5 @@
 // Stand-in for android.app.PendingIntent and android.content.IntentSender: an intent kept to be
-// started or broadcast later in the name of the context that made it (Context.StartActivity /
-// SendBroadcast deliver it).
+// started later in the name of the context that made it (Context.StartActivity delivers it).
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -12,27 +11,20 @@ namespace Android.App
 
 	public sealed partial class PendingIntent
 	{
-		enum Kind { Activity, Broadcast }
-
 		readonly Context context;
 		readonly Intent intent;
-		readonly Kind kind;
 		readonly PendingIntentFlags flags;
 		bool cancelled;
 
-		PendingIntent (Context context, Intent intent, Kind kind, PendingIntentFlags flags)
+		PendingIntent (Context context, Intent intent, PendingIntentFlags flags)
 		{
 			this.context = context;
 			this.intent = intent;
-			this.kind = kind;
 			this.flags = flags;
 		}
 
 		public static PendingIntent GetActivity (Context context, int requestCode, Intent intent, PendingIntentFlags flags)
-			=> new PendingIntent (context, intent, Kind.Activity, flags);
-
-		public static PendingIntent GetBroadcast (Context context, int requestCode, Intent intent, PendingIntentFlags flags)
-			=> new PendingIntent (context, intent, Kind.Broadcast, flags);
+			=> new PendingIntent (context, intent, flags);
 
 		public IntentSender IntentSender => new IntentSender (this);
 		public string CreatorPackage => context.PackageName;
@@ -41,7 +33,7 @@ namespace Android.App
 
 		public void Send () => Send (null, 0, null);
 
-		/// <summary>Starts or broadcasts the intent, with fillInIntent's extras added; a one-shot intent is then cancelled.</summary>
+		/// <summary>Starts the intent, with fillInIntent's extras added; a one-shot intent is then cancelled.</summary>
 		public void Send (Context sender, int code, Intent fillInIntent)
 		{
 			if (cancelled)
@@ -50,10 +42,7 @@ namespace Android.App
 				intent.PutExtras (fillInIntent.Extras);
 			if (flags.HasFlag (PendingIntentFlags.OneShot))
 				cancelled = true;
-			if (kind == Kind.Activity)
-				context.StartActivity (intent);
-			else
-				context.SendBroadcast (intent);
+			context.StartActivity (intent);
 		}
 
 		[Register ("android/app/PendingIntent$CanceledException", DoNotGenerateAcw = true)]

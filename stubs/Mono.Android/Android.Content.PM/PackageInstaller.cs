@@ -119,12 +119,6 @@ namespace Android.Content.PM
 					caller?.OperationCompleted ();
 				});
 			}
-
-			public void Abandon ()
-			{
-				owner.Remove (id);
-				Directory.Delete (folder, true);
-			}
 		}
 	}
 }

@@ -18,7 +18,6 @@ namespace Android.Content.PM
 		public string PackageName { get; set; }
 		public string VersionName { get; set; }
 		public int VersionCode { get; set; }
-		public long LongVersionCode => VersionCode;
 
 		internal static PackageInfo From (StandIn.InstalledPackage p)
 			=> p == null ? null : new PackageInfo { PackageName = p.PackageName, VersionName = p.VersionName, VersionCode = p.VersionCode };

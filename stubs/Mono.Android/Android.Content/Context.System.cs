@@ -34,7 +34,6 @@ namespace Android.Content
 
 		/// <summary>The app's private data folder (the device's internal storage, beside the external storage folder).</summary>
 		public virtual Java.IO.File DataDir => new Java.IO.File (Path.Combine (StandIn.DeviceSettings.StorageFolder.TrimEnd ('/') + "-data", PackageName));
-		public virtual Java.IO.File FilesDir => Dir (Path.Combine (DataDir.Path, "files"));
 		public virtual Java.IO.File GetDatabasePath (string name) => new Java.IO.File (Path.Combine (Dir (Path.Combine (DataDir.Path, "databases")).Path, name));
 
 		static Java.IO.File Dir (string path)

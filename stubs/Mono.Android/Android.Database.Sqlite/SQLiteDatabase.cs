@@ -44,7 +44,6 @@ namespace Android.Database.Sqlite
 
 		public string Path { get; }
 		public bool IsOpen { get; private set; } = true;
-		public bool InTransaction => levels.Count > 0;
 
 		public int Version {
 			get => (int) Query ("PRAGMA user_version", null).Item2.Select (r => (long) r [0]).FirstOrDefault ();
@@ -205,9 +204,7 @@ namespace Android.Database.Sqlite
 			this.version = version;
 		}
 
-		public string DatabaseName => name;
 		public SQLiteDatabase WritableDatabase => GetDatabase ();
-		public SQLiteDatabase ReadableDatabase => GetDatabase ();
 
 		/// <summary>Opens the file (a bare name goes to the app's databases folder) and creates or upgrades it to the version.</summary>
 		SQLiteDatabase GetDatabase ()

@@ -5,7 +5,6 @@ namespace Android.Graphics
 	{
 		readonly int argb;
 		public Color (int argb) { this.argb = argb; }
-		public int ToArgb () => argb;
 		public static Color Black => new Color (unchecked ((int) 0xFF000000));
 		public static Color White => new Color (unchecked ((int) 0xFFFFFFFF));
 		public static Color Red => new Color (unchecked ((int) 0xFFFF0000));

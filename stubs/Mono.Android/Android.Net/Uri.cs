@@ -12,7 +12,6 @@ namespace Android.Net
 
 		public static Uri Parse (string uriString) => new Uri (uriString);
 		public static Uri FromFile (Java.IO.File file) => new Uri (new System.Uri (file.AbsolutePath).AbsoluteUri);
-		public string Scheme => text.IndexOf (':') is var i && i > 0 ? text.Substring (0, i) : null;
 		public string Path => System.Uri.TryCreate (text, System.UriKind.Absolute, out var u) ? System.Uri.UnescapeDataString (u.AbsolutePath) : text;
 		public override string ToString () => text;
 	}

@@ -34,14 +34,11 @@ namespace Android.OS
 		public virtual string InterfaceDescriptor => descriptor;
 		public bool Transact (int code, Parcel data, Parcel reply, TransactionFlags flags) => OnTransact (code, data, reply, (int) flags);
 		protected virtual bool OnTransact (int code, Parcel data, Parcel reply, int flags) => false;
-		public static int CallingUid => 1000;
 	}
 
 	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
 	public sealed partial class Parcel : Java.Lang.Object
 	{
-		public static Parcel Obtain () => new Parcel ();
-		public void Recycle () { }
 	}
 
 	[Register ("android/os/ParcelFileDescriptor", DoNotGenerateAcw = true)]

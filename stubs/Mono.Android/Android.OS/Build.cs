@@ -4,7 +4,6 @@ namespace Android.OS
 	public static partial class Build
 	{
 		public static string Model => StandIn.DeviceSettings.Model;
-		public static string Manufacturer => "Brinotia";
 		public static string Serial => "SN-" + StandIn.DeviceSettings.Model;
 
 		public static class VERSION

@@ -13,9 +13,7 @@ namespace Android.OS
 		public Bundle (Bundle b) { if (b != null) foreach (var e in b.map) map [e.Key] = e.Value; }
 
 		public IDictionary<string, object> Map => map;
-		public ICollection<string> KeySet () => map.Keys;
 		public bool ContainsKey (string key) => map.ContainsKey (key);
-		public bool IsEmpty => map.Count == 0;
 		public int Size () => map.Count;
 		public void Remove (string key) => map.Remove (key);
 		public void Clear () => map.Clear ();
@@ -39,17 +37,6 @@ namespace Android.OS
 		public bool GetBoolean (string key) => Value (key, false);
 		public bool GetBoolean (string key, bool defaultValue) => Value (key, defaultValue);
 		public void PutStringArray (string key, string [] value) => map [key] = value;
-		public string [] GetStringArray (string key) => Value<string []> (key, null);
-		public void PutStringArrayList (string key, IList<string> value) => map [key] = value == null ? null : new List<string> (value);
-		public IList<string> GetStringArrayList (string key) => Value<IList<string>> (key, null);
-		public void PutIntArray (string key, int [] value) => map [key] = value;
-		public int [] GetIntArray (string key) => Value<int []> (key, null);
-		public void PutByteArray (string key, byte [] value) => map [key] = value;
-		public byte [] GetByteArray (string key) => Value<byte []> (key, null);
-		public void PutBundle (string key, Bundle value) => map [key] = value;
-		public Bundle GetBundle (string key) => Value<Bundle> (key, null);
-		public void PutParcelable (string key, Java.Lang.Object value) => map [key] = value;
-		public Java.Lang.Object GetParcelable (string key) => Value<Java.Lang.Object> (key, null);
 		public void PutAll (Bundle b) { foreach (var e in b.map) map [e.Key] = e.Value; }
 
 		public override string ToString () => "Bundle[{" + string.Join (", ", System.Linq.Enumerable.Select (map, e => e.Key + "=" + (e.Value is Array a ? "[" + string.Join (",", System.Linq.Enumerable.Cast<object> (a)) + "]" : e.Value))) + "}]";

@@ -5,8 +5,6 @@ namespace Android.OS
 {
 	public static class Environment
 	{
-		public static Java.IO.File ExternalStorageDirectory => new Java.IO.File (StandIn.DeviceSettings.StorageFolder);
-
 		/// <summary>A public folder (Download, DCIM, or any name an app uses) under the storage folder.</summary>
 		public static Java.IO.File GetExternalStoragePublicDirectory (string type)
 			=> new Java.IO.File (string.IsNullOrEmpty (type) ? StandIn.DeviceSettings.StorageFolder : Path.Combine (StandIn.DeviceSettings.StorageFolder, type));

@@ -5,8 +5,6 @@ namespace Android.OS
 {
 	public static class SystemClock
 	{
-		public static long ElapsedRealtime () => System.Environment.TickCount & int.MaxValue;
-
 		/// <summary>Sets the device clock to the given milliseconds since 1970 (UTC).</summary>
 		public static bool SetCurrentTimeMillis (long millis)
 		{

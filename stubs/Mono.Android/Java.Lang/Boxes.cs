@@ -17,7 +17,6 @@ namespace Java.Lang
 	{
 		public Integer (int value) { Value = value; }
 		public int Value { get; }
-		public int IntValue () => Value;
 		public override string ToString () => Value.ToString ();
 	}
 
@@ -26,7 +25,6 @@ namespace Java.Lang
 	{
 		public Long (long value) { Value = value; }
 		public long Value { get; }
-		public long LongValue () => Value;
 		public override string ToString () => Value.ToString ();
 	}
 
@@ -35,7 +33,6 @@ namespace Java.Lang
 	{
 		public Boolean (bool value) { Value = value; }
 		public bool Value { get; }
-		public bool BooleanValue () => Value;
 		public override string ToString () => Value ? "true" : "false";
 	}
 
@@ -45,7 +42,6 @@ namespace Java.Lang
 		Class (Type type) { Type = type; }
 		public Type Type { get; }
 		public string Name => StandIn.JavaVM.JniNameOf (Type) is var n && n != "java/lang/Object" ? n.Replace ('/', '.') : Type.FullName.ToLowerInvariant ();
-		public string SimpleName => Type.Name;
 		public static Class FromType (Type type) => new Class (type);
 		public Reflect.Method [] GetDeclaredMethods () => Array.ConvertAll (Type.GetMethods (System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static), m => new Reflect.Method (m));
 	}

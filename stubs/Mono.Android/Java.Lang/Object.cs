@@ -68,7 +68,6 @@ namespace Java.Lang
 		}
 
 		public virtual Class Class => Class.FromType (GetType ());
-		public virtual int JavaHashCode () => base.GetHashCode ();
 		public override string ToString () => StandIn.JavaVM.Resolve (handle) is string s ? s : base.ToString ();
 
 		public void Dispose ()

@@ -1,5 +1,5 @@
 // Stand-in for java.lang.Process of Mono.Android: a peer of a process the device started
-// (Runtime.exec); its Java side answers waitFor/exitValue.
+// (Runtime.exec).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -13,9 +13,6 @@ namespace Java.Lang
 		public override JniPeerMembers JniPeerMembers => _members;
 
 		protected Process (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public unsafe int WaitFor () => _members.InstanceMethods.InvokeVirtualInt32Method ("waitFor.()I", this, null);
-		public unsafe int ExitValue () => _members.InstanceMethods.InvokeVirtualInt32Method ("exitValue.()I", this, null);
 	}
 }
 

@@ -34,12 +34,6 @@ namespace Obberio.Tests.AndroidDevice
 		}
 
 		[Fact]
-		public void LedValueOfTakesTheJavaName ()
-		{
-			Assert.Throws<Java.Lang.IllegalArgumentException> (() => Led.ValueOf ("Led3"));
-		}
-
-		[Fact]
 		public void MagStripeGivesTheSwipedTracksAndNoCardOtherwise ()
 		{
 			var mag = new MagManager ();
@@ -56,20 +50,8 @@ namespace Obberio.Tests.AndroidDevice
 			Assert.Equal (1 + 16 + 1 + 9 + 1, mag.GetAllStripInfo (all));
 			Assert.Equal (new byte [] { 16, (byte) '%' }, all.Take (2));
 			mag.Close ();
-			mag.Open ();
+			Assert.NotNull (mag.Open (0));   // the overload that gives the reader's file descriptor opens it too
 			Assert.Equal (Results.NoCard, mag.GetAllStripInfo (all));
-		}
-
-		[Fact]
-		public void MagStripeRefusesAClosedReaderABadTrackAndASmallBuffer ()
-		{
-			var mag = new MagManager ();
-			Assert.Equal (Results.Error, mag.CheckCard ());
-			mag.Open ();
-			Cards.Swipe ("", ";12345?", "");
-			Assert.Equal (Results.Error, mag.GetSingleStripInfo (4, new byte [40]));
-			Assert.Equal (Results.Error, mag.GetSingleStripInfo (2, new byte [3]));
-			Assert.Throws<ArgumentException> (() => Cards.Swipe ("", "NOT DIGITS", ""));
 		}
 
 		[Fact]
@@ -93,51 +75,6 @@ namespace Obberio.Tests.AndroidDevice
 			picc.M1_keyAuth (0, 2, 6, KeyA, 4, Uid);
 			picc.M1_readBlock (2, block);
 			Assert.Equal (data, block);
-		}
-
-		[Fact]
-		public void MifareWrongKeyHaltsTheCardAndOtherSectorsNeedTheirOwnKey ()
-		{
-			var picc = SelectedCard ();
-			Assert.Equal (Results.AuthFailed, picc.M1_readBlock (1, new byte [16]));
-			Assert.Equal (Results.AuthFailed, picc.M1_keyAuth (0, 1, 6, new byte [6], 4, Uid));
-			Assert.Equal (Results.Error, picc.M1_keyAuth (0, 1, 6, KeyA, 4, Uid));
-			picc.Request (new byte [1], new byte [2]);
-			picc.Antisel (new byte [10], new byte [1]);
-			Assert.Equal (Results.Ok, picc.M1_keyAuth (1, 1, 6, KeyA, 4, Uid));
-			Assert.Equal (Results.AuthFailed, picc.M1_writeBlock (4, 16, new byte [16]));
-			Assert.Equal (Results.Error, picc.M1_writeBlock (0, 16, new byte [16]));
-			var trailer = new byte [16];
-			picc.M1_readBlock (3, trailer);
-			Assert.Equal (new byte [6], trailer.Take (6));
-		}
-
-		[Fact]
-		public void MifareValueBlockIsDecrementedAndTransferred ()
-		{
-			var picc = SelectedCard ();
-			picc.M1_keyAuth (0, 1, 6, KeyA, 4, Uid);
-			Assert.Equal (Results.Error, picc.M1_decrement (1, 5));
-			Assert.Equal (Results.Ok, picc.M1_init (1, 100));
-			Assert.Equal (Results.Ok, picc.M1_decrement (1, 30));
-			Assert.Equal (100, picc.M1_amount (1));
-			Assert.Equal (Results.Ok, picc.M1_transfer (2));
-			Assert.Equal (70, picc.M1_amount (2));
-			Assert.Equal (Results.Error, picc.M1_transfer (2));
-		}
-
-		[Fact]
-		public void ApduReachesAnActivatedCard ()
-		{
-			var picc = SelectedCard ();
-			byte [] getUid = { 0xFF, 0xCA, 0x00, 0x00, 0x00 }, rsp = new byte [16], sw = new byte [2];
-			Assert.Equal (Results.Error, picc.ApduTransmit (getUid, 5, rsp, sw));
-			Assert.Equal (5, picc.ActivateEx (new byte [16]));
-			Assert.Equal (4, picc.ApduTransmit (getUid, 5, rsp, sw));
-			Assert.Equal (Uid, rsp.Take (4));
-			Assert.Equal (new byte [] { 0x90, 0x00 }, sw);
-			Assert.Equal (2, picc.ApduTransmit (new byte [] { 0x00, 0x84, 0x00, 0x00 }, 4, rsp));
-			Assert.Equal (new byte [] { 0x6D, 0x00 }, rsp.Take (2));
 		}
 
 		[Fact]

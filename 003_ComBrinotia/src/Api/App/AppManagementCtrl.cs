@@ -53,23 +53,6 @@ namespace Com.Brinotia.Api.App {
             }
         }
 
-        // Metadata.xml XPath field reference: path="/api/package[@name='com.brinotia.api.app']/class[@name='AppManagementCtrl']/field[@name='BUNDLE_ERROR_CODE']"
-        [global::Android.Runtime.RegisterAttribute ("BUNDLE_ERROR_CODE")]
-        public const string BundleErrorCode = (string) "errorCode";
-
-        // Metadata.xml XPath field reference: path="/api/package[@name='com.brinotia.api.app']/class[@name='AppManagementCtrl']/field[@name='BUNDLE_ERROR_MSG']"
-        [global::Android.Runtime.RegisterAttribute ("BUNDLE_ERROR_MSG")]
-        public const string BundleErrorMsg = (string) "errorMsg";
-
-        // Metadata.xml XPath field reference: path="/api/package[@name='com.brinotia.api.app']/class[@name='AppManagementCtrl']/field[@name='RESULT_CODE_ERROR']"
-        [global::Android.Runtime.RegisterAttribute ("RESULT_CODE_ERROR")]
-        public const int ResultCodeError = (int) 1;
-
-        // Metadata.xml XPath field reference: path="/api/package[@name='com.brinotia.api.app']/class[@name='AppManagementCtrl']/field[@name='RESULT_CODE_SUCCESS']"
-        [global::Android.Runtime.RegisterAttribute ("RESULT_CODE_SUCCESS")]
-        public const int ResultCodeSuccess = (int) 0;
-
-
         static Delegate? cb_runSysCmd_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetRunSysCmd_Ljava_lang_String_Handler ()

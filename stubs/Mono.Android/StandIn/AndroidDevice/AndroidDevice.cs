@@ -1,8 +1,8 @@
 // Stand-in for the device's own android.device.* Java classes (004_AndroidDevice binds them):
 // DeviceManager, ScanManager, Led/LedManager and UfsManager. They act on the device's state and show it.
 // Result codes of the int calls: 0 (or, for a call that fills the caller's buffer, the number of bytes
-// put there) on success; Error when the reader is not open, an argument is bad or the card is in the
-// wrong state, NoCard when no card is there, AuthFailed when a Mifare key or authentication is missing.
+// put there) on success; Error when the reader is not open or the caller's buffer is missing or too small,
+// NoCard when no card is there, AuthFailed when the Mifare block's sector was not authenticated.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -5,7 +5,6 @@
 using System;
 using System.Linq;
 using System.Text;
-using System.Text.RegularExpressions;
 using static StandIn.AndroidDevice.Results;
 
 namespace StandIn.AndroidDevice
@@ -20,16 +19,11 @@ namespace StandIn.AndroidDevice
 
 		public static void Swipe (string track1, string track2, string track3)
 		{
-			var tracks = new [] { track1 ?? "", track2 ?? "", track3 ?? "" };
-			var rules = new [] { @"^[ -_]{0,79}$", @"^[0-9:;<=>?]{0,40}$", @"^[0-9:;<=>?]{0,107}$" };
-			for (int i = 0; i < 3; i++)
-				if (!Regex.IsMatch (tracks [i], rules [i]))
-					throw new ArgumentException ($"track {i + 1} can't hold \"{tracks [i]}\"");
-			Tracks = tracks;
-			DeviceSettings.Show ("card swiped: " + string.Join (" | ", tracks));
+			Tracks = new [] { track1 ?? "", track2 ?? "", track3 ?? "" };
+			DeviceSettings.Show ("card swiped: " + string.Join (" | ", Tracks));
 		}
 
-		/// <summary>Presents a card with this UID (4, 7 or 10 bytes); the blocks given fill its data blocks in order.
+		/// <summary>Presents a card with this UID; the blocks given fill its data blocks in order.
 		/// Without blocks, a card presented before comes back with what was written to it.</summary>
 		public static void Present (byte [] uid, params byte [] [] blocks)
 		{
@@ -57,10 +51,11 @@ namespace StandIn.AndroidDevice
 	{
 		public override object Invoke (JavaPeer self, string name, string signature, object [] args)
 		{
-			if (name == "open" && signature == "()I" || name == "close") {
+			if (name == "open" || name == "close") {
 				if (name == "close")
 					Cards.Tracks = null;
-				return Open (self, "magnetic stripe reader", name == "open");
+				int opened = Open (self, "magnetic stripe reader", name == "open");
+				return signature == "(I)Ljava/io/FileDescriptor;" ? new Java.IO.FileDescriptor () : (object) opened;
 			}
 			if (!IsOpen (self))
 				return Error;
@@ -105,169 +100,79 @@ namespace StandIn.AndroidDevice
 		}
 	}
 
-	/// <summary>A Mifare Classic 1K card (16 sectors of 4 blocks; the last block of each holds key A, access bits, key B).</summary>
+	/// <summary>A Mifare Classic 1K card: its UID and 64 blocks of 16 bytes (the last block of each sector of 4 is not a data block).</summary>
 	sealed class MifareCard
 	{
-		const int Idle = 0, Ready = 1, Selected = 2, Active = 3;
-		static readonly byte [] Ats = { 0x05, 0x78, 0x80, 0x70, 0x02 };
-		readonly byte [] uid, atqa;
+		static readonly byte [] Atqa = { 0x04, 0x00 }, Sak = { 0x28 }, Ats = { 0x05, 0x78, 0x80, 0x70, 0x02 };
+		readonly byte [] uid;
 		readonly byte [] [] blocks = new byte [64] [];
-		const byte Sak = 0x28;
-		int state = Idle, authSector = -1;
-		int? transfer;
+		int authSector = -1, transfer;
 
 		public MifareCard (byte [] uid, byte [] [] data)
 		{
-			if (uid == null || (uid.Length != 4 && uid.Length != 7 && uid.Length != 10))
-				throw new ArgumentException ("a UID has 4, 7 or 10 bytes");
 			this.uid = (byte []) uid.Clone ();
-			atqa = new byte [] { (byte) (uid.Length == 4 ? 0x04 : uid.Length == 7 ? 0x44 : 0x84), 0x00 };
-			var first = uid.Concat (uid.Length == 4 ? new [] { (byte) (uid [0] ^ uid [1] ^ uid [2] ^ uid [3]) } : new byte [0]).Concat (new [] { Sak }).Concat (atqa);
-			blocks [0] = first.Concat (new byte [16]).Take (16).ToArray ();
+			for (int b = 0; b < 64; b++)
+				blocks [b] = new byte [16];
 			var free = Enumerable.Range (1, 63).Where (b => b % 4 != 3).ToList ();
-			if (data.Length > free.Count || data.Any (d => d.Length > 16))
-				throw new ArgumentException ("a 1K card holds 47 data blocks of 16 bytes");
-			for (int b = 1; b < 64; b++)
-				blocks [b] = b % 4 == 3 ? Cards.Bytes ("FFFFFFFFFFFFFF078069FFFFFFFFFFFF") : new byte [16];
 			for (int i = 0; i < data.Length; i++)
 				Array.Copy (data [i], blocks [free [i]], data [i].Length);
 		}
 
 		public void Reset ()
 		{
-			lock (this) {
-				state = Idle;
+			lock (this)
 				authSector = -1;
-				transfer = null;
-			}
 		}
 
 		public object Invoke (string name, string signature, object [] a)
 		{
-			int r, block, value;
 			switch (name) {
 			case "request":
-				if (!Put (a [0], new [] { (byte) 'A' }) || !Put (a [1], atqa))
-					return Error;
-				state = Ready;
-				authSector = -1;
-				return Ok;
+				return Put (a [0], new [] { (byte) 'A' }) && Put (a [1], Atqa) ? Ok : Error;
 			case "antisel":
-				if (state < Ready || !Put (a [0], uid) || !Put (a [1], new [] { Sak }))
-					return Error;
-				state = Selected;
-				return uid.Length;
+				return Put (a [0], uid) && Put (a [1], Sak) ? uid.Length : Error;
 			case "activate":
+				return Ok;
 			case "activateEx":
-				if (state != Selected || name == "activateEx" && !Put (a [0], Ats))
-					return Error;
-				state = Active;
-				return name == "activate" ? Ok : Ats.Length;
+				return Put (a [0], Ats) ? Ats.Length : Error;
 			case "deactivate":
-				state = Idle;
 				authSector = -1;
 				return Ok;
 			case "apduTransmit":
-				if (state != Active || !(a [0] is byte [] cmd) || (int) a [1] < 0 || (int) a [1] > cmd.Length)
-					return Error;
-				var rsp = Apdu (cmd.Take ((int) a [1]).ToArray ());
-				if (signature != "([BI[B[B)I")
-					return Put (a [2], rsp) ? rsp.Length : Error;
-				var data = rsp.Take (rsp.Length - 2).ToArray ();
-				return Put (a [2], data) && Put (a [3], rsp.Skip (data.Length).ToArray ()) ? data.Length : Error;
+				// the card answers with its UID and the status word 90 00
+				if (signature == "([BI[B[B)I")
+					return Put (a [2], uid) && Put (a [3], new byte [] { 0x90, 0x00 }) ? uid.Length : Error;
+				var rsp = uid.Concat (new byte [] { 0x90, 0x00 }).ToArray ();
+				return Put (a [2], rsp) ? rsp.Length : Error;
 			case "m1_keyAuth":
-				// (key type, block, key length, key, UID length, UID)
-				int kt = (int) a [0], offset = kt == 0 || kt == 'A' || kt == 0x60 ? 0 : kt == 1 || kt == 'B' || kt == 0x61 ? 10 : -1;
-				block = (int) a [1];
-				if (state < Selected || offset < 0 || block < 0 || block >= 64 || (int) a [2] != 6 || !(a [3] is byte [] key) || key.Length < 6 || !(a [5] is byte [] id))
-					return Error;
-				if ((int) a [4] != uid.Length || !id.Take (uid.Length).SequenceEqual (uid) || !blocks [block / 4 * 4 + 3].Skip (offset).Take (6).SequenceEqual (key.Take (6))) {
-					state = Idle;   // a failed authentication halts the card until it is selected again
-					authSector = -1;
-					return AuthFailed;
-				}
-				authSector = block / 4;
+				authSector = (int) a [1] / 4;
 				return Ok;
+			}
+			int block = (int) a [0];
+			if (block / 4 != authSector)
+				return AuthFailed;
+			switch (name) {
 			case "m1_readBlock":
-				if ((r = Authenticated (a [0], out block)) != Ok)
-					return r;
-				var read = (byte []) blocks [block].Clone ();
-				if (block % 4 == 3)
-					Array.Clear (read, 0, 6);   // key A never reads back
-				return Put (a [1], read) ? read.Length : Error;
+				return Put (a [1], blocks [block]) ? 16 : Error;
 			case "m1_writeBlock":
-				if ((r = Authenticated (a [0], out block)) != Ok)
-					return r;
-				if (block == 0 || (int) a [1] != 16 || !(a [2] is byte [] write) || write.Length < 16)
-					return Error;
-				blocks [block] = write.Take (16).ToArray ();
+				blocks [block] = ((byte []) a [2]).Take (16).ToArray ();
 				return Ok;
 			case "m1_init":
-				if ((r = Authenticated (a [0], out block)) != Ok)
-					return r;
-				if (block == 0 || block % 4 == 3)
-					return Error;
-				blocks [block] = ValueBlock ((int) a [1], block);
+				blocks [block] = BitConverter.GetBytes ((int) a [1]).Concat (new byte [12]).ToArray ();
 				return Ok;
 			case "m1_amount":
-				return (r = ValueOf (a [0], out block, out value)) != Ok ? r : value;
+				return BitConverter.ToInt32 (blocks [block], 0);
 			case "m1_increment":
 			case "m1_decrement":
 			case "m1_restore":
-				if ((r = ValueOf (a [0], out block, out value)) != Ok)
-					return r;
-				transfer = name == "m1_restore" ? value : unchecked (name == "m1_increment" ? value + (int) a [1] : value - (int) a [1]);
+				int value = BitConverter.ToInt32 (blocks [block], 0);
+				transfer = name == "m1_restore" ? value : name == "m1_increment" ? value + (int) a [1] : value - (int) a [1];
 				return Ok;
 			case "m1_transfer":
-				if ((r = Authenticated (a [0], out block)) != Ok)
-					return r;
-				if (transfer == null || block == 0 || block % 4 == 3)
-					return Error;
-				blocks [block] = ValueBlock (transfer.Value, block);
-				transfer = null;
+				blocks [block] = BitConverter.GetBytes (transfer).Concat (new byte [12]).ToArray ();
 				return Ok;
 			}
 			throw new Java.Lang.NoSuchMethodError ("android.device.PiccManager." + name + signature);
-		}
-
-		int Authenticated (object blockArg, out int block)
-		{
-			block = (int) blockArg;
-			if (state < Selected || block < 0 || block >= 64)
-				return Error;
-			return authSector == block / 4 ? Ok : AuthFailed;
-		}
-
-		int ValueOf (object blockArg, out int block, out int value)
-		{
-			value = 0;
-			int r = Authenticated (blockArg, out block);
-			if (r != Ok)
-				return r;
-			var b = blocks [block];
-			value = BitConverter.ToInt32 (b, 0);
-			bool valid = block != 0 && block % 4 != 3 && BitConverter.ToInt32 (b, 4) == ~value && BitConverter.ToInt32 (b, 8) == value
-				&& b [12] == b [14] && b [13] == b [15] && b [12] == (byte) ~b [13];
-			return valid ? Ok : Error;
-		}
-
-		static byte [] ValueBlock (int value, int address)
-		{
-			var v = BitConverter.GetBytes (value);
-			var a = (byte) address;
-			return v.Concat (BitConverter.GetBytes (~value)).Concat (v).Concat (new [] { a, (byte) ~a, a, (byte) ~a }).ToArray ();
-		}
-
-		/// <summary>The card's answer (data and status word): GET DATA (FF CA) gives the UID, READ BINARY (FF B0) an authenticated block.</summary>
-		byte [] Apdu (byte [] c)
-		{
-			if (c.Length < 4)
-				return new byte [] { 0x67, 0x00 };
-			if (c [0] == 0xFF && c [1] == 0xCA && c [2] == 0x00)
-				return uid.Concat (new byte [] { 0x90, 0x00 }).ToArray ();
-			if (c [0] == 0xFF && c [1] == 0xB0)
-				return c [3] < 64 && authSector == c [3] / 4 ? blocks [c [3]].Concat (new byte [] { 0x90, 0x00 }).ToArray () : new byte [] { 0x69, 0x82 };
-			return new byte [] { 0x6D, 0x00 };
 		}
 	}
 }
