@@ -217,14 +217,14 @@ namespace NTPLibrary
             string logfilePath = System.IO.Path.Combine(fileDirectory + "Log/", logfileName);
             System.IO.Directory.CreateDirectory(fileDirectory + "Log/");
 
-            if (System.IO.File.Exists(logfilePath) == false)
-            {
-                sw = System.IO.File.CreateText(logfilePath);
-                sw.Close();
-            }
-
             try
             {
+                if (System.IO.File.Exists(logfilePath) == false)
+                {
+                    sw = System.IO.File.CreateText(logfilePath);
+                    sw.Close();
+                }
+
                 sw = System.IO.File.AppendText(logfilePath);
 
                 if (sw != null)

@@ -24,7 +24,6 @@ using Com.Brinotia.Api.Common;
 using Com.Brinotia.Api.Clock;
 using Obberio.Csv;
 using Android.Device.Display;
-using BarcodeLibrary;
 
 namespace Obberio
 {

@@ -284,7 +284,7 @@ namespace Obberio
                     while (sr.Peek() >= 0)
                     {
                         string[] ary = UpdateHelper.ExtraContent(sr.ReadLine());
-                        if (ary.Length == 7)//20240131 為讓版本號可以顯示兼容5碼或是6碼的版號
+                        if (ary.Length == 7)
                         {
                             version = ary[6].Trim().Replace("V", "").Replace("v", "");
                             return version;

@@ -63,10 +63,10 @@ namespace BaseLibraryExample
 		protected override void Btn9_Click (object sender, EventArgs e)
 		{
 			var app = AppInfo.Create ();
+			lblFile.Text = "Kestrel: " + app.RootPath + "  now: " + AppInfo.DateTime.Now.ToDateString ();   // RootPath creates the settings folder
 			if (app.WebserviceURL == "")
 				app.WebserviceURL = "http://127.0.0.1:8080/ORA_Data.asmx";
 			lblName.Text = "WebserviceURL: " + app.WebserviceURL;
-			lblFile.Text = "Kestrel: " + app.RootPath + "  now: " + AppInfo.DateTime.Now.ToDateString ();
 		}
 
 		protected override void Btn10_Click (object sender, EventArgs e)

@@ -1,7 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using Android.Content;
 using NTPLibrary;
 using Xunit;
@@ -113,6 +115,19 @@ namespace Obberio.Tests.Ntp
 			Assert.Contains ("NTP GetNetworkTime fail message", logged);
 			Assert.Equal (logged, Log);
 			Assert.InRange (StandIn.Device.ClockOffset.TotalDays, -3.1, -2.9);
+		}
+
+		// Two timer tasks that fail at once write the day's new log together; neither may throw (it would stop its timer).
+		[Fact]
+		public async Task FailuresLoggedAtOnceDoNotThrow ()
+		{
+			for (int round = 0; round < 20; round++) {
+				StandIn.DeviceSettings.StorageFolder = Path.Combine (Path.GetTempPath (), "ntp-log-" + Guid.NewGuid ().ToString ("N"));
+				var go = new ManualResetEventSlim ();
+				var writers = Enumerable.Range (0, 8).Select (_ => Task.Run (() => { go.Wait (); NTP.WriteLog (1, "NTP", "", "unreachable"); })).ToArray ();
+				go.Set ();
+				await Task.WhenAll (writers);
+			}
 		}
 	}
 }
