@@ -157,9 +157,6 @@ namespace StandIn.AndroidDevice
 			case "m1_writeBlock":
 				blocks [block] = ((byte []) a [2]).Take (16).ToArray ();
 				return Ok;
-			case "m1_init":
-				blocks [block] = BitConverter.GetBytes ((int) a [1]).Concat (new byte [12]).ToArray ();
-				return Ok;
 			case "m1_amount":
 				return BitConverter.ToInt32 (blocks [block], 0);
 			case "m1_increment":
@@ -168,8 +165,9 @@ namespace StandIn.AndroidDevice
 				int value = BitConverter.ToInt32 (blocks [block], 0);
 				transfer = name == "m1_restore" ? value : name == "m1_increment" ? value + (int) a [1] : value - (int) a [1];
 				return Ok;
+			case "m1_init":
 			case "m1_transfer":
-				blocks [block] = BitConverter.GetBytes (transfer).Concat (new byte [12]).ToArray ();
+				blocks [block] = BitConverter.GetBytes (name == "m1_init" ? (int) a [1] : transfer).Concat (new byte [12]).ToArray ();
 				return Ok;
 			}
 			throw new Java.Lang.NoSuchMethodError ("android.device.PiccManager." + name + signature);
