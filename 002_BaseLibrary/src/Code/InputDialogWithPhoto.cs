@@ -161,11 +161,9 @@ namespace BaseLibrary.Code
             {
                 if (result.Text != null && result.Text.Trim().Length > 5)
                 {
-                    // This runs on a pool thread, which needs its own looper before touching
-                    // Android APIs; Loop blocks here until that looper quits.
-                    Android.OS.Looper.Prepare();
-                    setEdit(result.Text);
-                    Android.OS.Looper.Loop();
+                    // This runs on a pool thread, so the field update is posted to the UI thread.
+                    string barcode = result.Text;
+                    txtContent.Post(() => setEdit(barcode));
                 }
             }
             scanner.Cancel();

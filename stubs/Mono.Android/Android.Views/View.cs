@@ -28,6 +28,8 @@ namespace Android.Views
 		public int MeasuredWidth => 0;
 		public int MeasuredHeight => 0;
 		public void Measure (int widthMeasureSpec, int heightMeasureSpec) { }
+		/// <summary>Runs the action on the UI thread after the work queued before it.</summary>
+		public bool Post (Action action) { StandIn.UiThread.Post (action); return true; }
 
 		public ViewStates Visibility {
 			get => visibility;
