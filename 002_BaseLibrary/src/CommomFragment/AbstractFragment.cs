@@ -76,6 +76,7 @@ namespace BaseLibrary.CommomFragment
         {
             base.OnPause();
             bcm.Stop();
+            RemoveTimerTick();
             CurrentView = this.View;
         }
 
@@ -83,6 +84,11 @@ namespace BaseLibrary.CommomFragment
         {
             base.OnResume();
             bcm.Start();
+            RemoveTimerTick();
+            if (Tick != null)
+            {
+                handler.PostDelayed(Tick, 0);
+            }
             DoSomething?.Invoke();
             DoSomething = null;
         }
@@ -688,9 +694,9 @@ namespace BaseLibrary.CommomFragment
         public override void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data)
         {
             // The request code is not checked, so any activity result fires OnStatusChange.
-            // GetStringExtra on the data argument assumes it is not null.
+            // A null data argument gives a null message.
             base.OnActivityResult(requestCode, resultCode, data);
-            OnStatusChange?.Invoke((int)resultCode, data.GetStringExtra("errorMessage"));
+            OnStatusChange?.Invoke((int)resultCode, data?.GetStringExtra("errorMessage"));
 
         }
 

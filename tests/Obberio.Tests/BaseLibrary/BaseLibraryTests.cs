@@ -150,6 +150,17 @@ namespace Obberio.Tests.BaseLib
 			}
 		}
 
+		// Backing out of the invoice app returns no result intent.
+		[Fact]
+		public void InvoiceAppLeftWithoutAResultReportsCanceledWithNoMessage ()
+		{
+			var menu = new Menu ();
+			(int status, string message) got = (-2, "none");
+			menu.OnStatusChange += (status, message) => got = (status, message);
+			menu.OnActivityResult (546, Result.Canceled, null);
+			Assert.Equal ((0, (string) null), got);
+		}
+
 		[Fact]
 		public void BarcodeMonitorReadsTheEA520BroadcastAndRefusesASecondStart ()
 		{
