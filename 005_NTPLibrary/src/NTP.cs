@@ -41,7 +41,7 @@ namespace NTPLibrary
 
                 IPEndPoint ipEndPoint = new(Dns.GetHostEntry(ntpServer).AddressList[0], 123);
 
-                using (var socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+                using (var socket = new Socket(ipEndPoint.AddressFamily, SocketType.Dgram, ProtocolType.Udp))
                 {
                     socket.Connect(ipEndPoint);
                     socket.ReceiveTimeout = 1000;

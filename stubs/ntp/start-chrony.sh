@@ -1,6 +1,6 @@
 #!/bin/sh
 # Stand-in for the app's NTP server: starts Debian's chronyd (installed by .ci/run / the README's
-# setup, not here) serving this machine's own clock on 127.0.0.1:123 (local stratum 8) without
+# setup, not here) serving this machine's own clock on 127.0.0.1:123 and [::1]:123 (local stratum 8) without
 # touching the system clock (-x). Its config, pid and drift files live in a temp folder
 # ($CHRONY_DIR, default /tmp/obberio-chrony). Port 123 needs root. Prints the pid; does nothing
 # if the one it started is still running. Stop it with: kill "$(cat "$CHRONY_DIR/chronyd.pid")".
@@ -15,8 +15,10 @@ if [ -f "$DIR/chronyd.pid" ] && kill -0 "$(cat "$DIR/chronyd.pid")" 2>/dev/null;
 fi
 cat > "$DIR/chrony.conf" <<CONF
 bindaddress 127.0.0.1
+bindaddress ::1
 port 123
 allow 127.0.0.1
+allow ::1
 local stratum 8
 cmdport 0
 bindcmdaddress /

@@ -76,6 +76,8 @@ namespace Obberio.Tests.Ntp
 			context.StopService (Service);
 
 			Assert.InRange (StandIn.Device.ClockOffset.TotalSeconds, -2, 2);
+			// A server named by its IPv6 address is asked over IPv6.
+			Assert.InRange ((NTP.GetNetworkTime ("::1") - DateTime.Now).TotalSeconds, -2, 2);
 		}
 
 		// EA520 sets date and hours:minutes through ClockCtrl.
