@@ -9,10 +9,11 @@ namespace Obberio.Code
     public class DaoData
     {
         /// <summary>
-        /// Each access opens a new connection, so every call below uses its own connection.
+        /// The connection is opened on first access and shared by every call below.
         /// </summary>
+        private SQLiteConnection _db;
         private SQLiteConnection db
-        { get { return new SQLiteConnection(this.DbPath, true); } }
+        { get { return this._db ?? (this._db = new SQLiteConnection(this.DbPath, true)); } }
 
         public string DbPath { get; }
 
