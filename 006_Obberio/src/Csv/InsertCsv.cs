@@ -96,8 +96,8 @@ namespace Obberio.Csv
                 {
                     if (file.mFile.Exists())
                     {
-                        // The reader skips the header line and strips all double quotes, and on a
-                        // Java exception it returns the rows read so far instead of throwing.
+                        // The reader skips the header line and strips all double quotes, and a
+                        // Java exception while reading is passed on to this method.
                         var list = ReadCSVtoArrayList.readCSVToArrayList(file.mFile.AbsolutePath);
                         // The type comes from MyCsvFile, not the file name, so a new file needs
                         // its own case here and in OnProgressUpdate.
@@ -362,6 +362,7 @@ namespace Obberio.Csv
             catch (Java.Lang.Exception e)
             {
                 e.PrintStackTrace();
+                throw;
             }
             return arrayList;
         }
