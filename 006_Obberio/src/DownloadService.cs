@@ -53,6 +53,10 @@ namespace Obberio
         /// </summary>
         public override StartCommandResult OnStartCommand(Intent intent, StartCommandFlags flags, int startId)
         {
+            if (timer != null)
+            {
+                timer.Cancel();
+            }
             myTask = new MyTask();
             timer = new Timer(true);
             timer.Schedule(myTask, 0, 60000);
