@@ -58,8 +58,8 @@ namespace Obberio
            
         }
         /// <summary>
-        /// File.Create returns an open stream that is never closed here, so the first read can
-        /// leave the new empty file held open.
+        /// File.Create returns an open stream, which is closed at once so the new empty file is
+        /// not held open.
         /// </summary>
         public static string ZipDBPath
         {
@@ -67,7 +67,7 @@ namespace Obberio
             {
                 if (!File.Exists(DBFolder + "/LineSearch.db"))
                 {
-                    File.Create(DBFolder + "/LineSearch.db");
+                    File.Create(DBFolder + "/LineSearch.db").Dispose();
                 }
 
                 string tempPath = DBFolder + "/LineSearch.db";
@@ -158,9 +158,9 @@ namespace Obberio
             catch (Exception) { }
             finally
             {
-                // sw still points at the closed writer from the create step if AppendText threw,
-                // so Close here is on that writer.
-                sw.Close();
+                // sw is null, or the closed writer from the create step, if AppendText threw,
+                // so Close is skipped when it is null.
+                if (sw != null) sw.Close();
             }
         }
 
