@@ -17,7 +17,6 @@ namespace Obberio
         private void InitUI()
         {
             FragmentManager.BeginTransaction().
-                AddToBackStack(null).
                 Add(Resource.Id.fl_container, new MainMenuFragment()).
                 Commit();
         }
