@@ -847,6 +847,10 @@ namespace Obberio
                 txtCarID.Text = Val.Substring(9, 8).Trim();
                 txtLaneID.Text = Val.Substring(17, 5).Trim();
             }
+            else if (e != null)
+            {
+                e.Handled = false;
+            }
             else
             {
                 txtCarID.Text = "";

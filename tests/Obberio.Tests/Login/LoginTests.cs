@@ -96,6 +96,14 @@ namespace Obberio.Tests.Login
 		}
 
 		[Fact]
+		public void PlateTypedAndEndedWithTheKeyboardActionKey_IsKept ()
+		{
+			Start ("EA600");
+			Do ("type txtCarID AB-1234", "key next");
+			Assert.Equal ("AB-1234", Text (Resource.Id.txtCarID));
+		}
+
+		[Fact]
 		public void BadgeScan_IsSplitIntoDepartmentUserCarAndLane ()
 		{
 			Start ("EA520");
