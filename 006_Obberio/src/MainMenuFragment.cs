@@ -355,7 +355,7 @@ namespace Obberio
             {
                 var info = Application.Context.ApplicationContext.PackageManager.GetPackageArchiveInfo(apkPath,
                 0);
-                int ver = info.VersionCode;
+                int ver = info?.VersionCode ?? 0;
                 if (ver > packageInfo)
                     return true;
             }
@@ -374,7 +374,7 @@ namespace Obberio
 
         private bool CheckDept()
         {
-            if (GBL.UserDept == "299" || GBL.UserDept.Substring(0, 2) == "12")
+            if (GBL.UserDept == "299" || GBL.UserDept.StartsWith("12", StringComparison.Ordinal))
             {
                 if (GBL.LineNo.Length < 5)
                 {
