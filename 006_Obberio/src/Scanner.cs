@@ -83,8 +83,8 @@ namespace Obberio
 
         /// <summary>
         /// EA600/EA602 use the decode broadcast with output mode 0, and EA520 uses its own action
-        /// with scan-to-key turned off. Any other model registers nothing, yet isRegistered is
-        /// still set to true.
+        /// with scan-to-key turned off. Any other model registers nothing, and isRegistered is
+        /// set to false.
         /// </summary>
         public void enableScanService(Context context, bool bOnOff)
         {
@@ -92,7 +92,7 @@ namespace Obberio
 
             if (bOnOff)
             {
-                isRegistered = true;
+                isRegistered = Build.Model.Contains("EA600") || Build.Model.Contains("EA602") || Build.Model.Contains("EA520");
                 if (Build.Model.Contains("EA600") || Build.Model.Contains("EA602"))
                 {
                     context.RegisterReceiver(myRecv, new IntentFilter(RECEIVE_DATA));
