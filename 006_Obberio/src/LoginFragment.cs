@@ -283,7 +283,7 @@ namespace Obberio
 
         protected bool IsScannerKey(Keycode keyCode)
         {
-            return 138 == (int)keyCode;
+            return keyCode == Keycode.F8;
         }
         private void TxtDepID_KeyPress(object sender, View.KeyEventArgs e)
         {
