@@ -240,7 +240,7 @@ namespace Obberio
         private void MainMenu_btn9_Click(object sender, EventArgs e)
         {
             GBL.ShowMsg("軟體版本號碼：" + GBL.Ver + "\r\n" + "Android版本號碼：" + Build.VERSION.SdkInt);
-            ChangeFrameSize(Activity.FindViewById<FrameLayout>(Resource.Id.containerFrameLayout), -1, -1);
+            ChangeFrameSize(Activity.FindViewById<FrameLayout>(Resource.Id.containerFrameLayout), ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
             FragmentManager.BeginTransaction()
             .Replace(Resource.Id.containerFrameLayout, new UpdateAPKFragment())
             .AddToBackStack(null)//將fragment存到BackStack,用來處理BackBtn事件
@@ -425,7 +425,7 @@ namespace Obberio
         public override void OnResume()
         {
             base.OnResume();
-            ChangeFrameSize(Activity.FindViewById<FrameLayout>(Resource.Id.containerFrameLayout), -1, 2131165299);
+            ChangeFrameSize(Activity.FindViewById<FrameLayout>(Resource.Id.containerFrameLayout), ViewGroup.LayoutParams.MatchParent, 2131165299);
         }
 
         public override void OnDestroy()
