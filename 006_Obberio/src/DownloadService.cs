@@ -53,10 +53,7 @@ namespace Obberio
         /// </summary>
         public override StartCommandResult OnStartCommand(Intent intent, StartCommandFlags flags, int startId)
         {
-            if (timer != null)
-            {
-                timer.Cancel();
-            }
+            timer?.Cancel();
             myTask = new MyTask();
             timer = new Timer(true);
             timer.Schedule(myTask, 0, 60000);

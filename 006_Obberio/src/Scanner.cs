@@ -84,7 +84,7 @@ namespace Obberio
         /// <summary>
         /// EA600/EA602 use the decode broadcast with output mode 0, and EA520 uses its own action
         /// with scan-to-key turned off. Any other model registers nothing, and isRegistered is
-        /// set to false.
+        /// set only when a receiver was registered.
         /// </summary>
         public void enableScanService(Context context, bool bOnOff)
         {
@@ -92,15 +92,16 @@ namespace Obberio
 
             if (bOnOff)
             {
-                isRegistered = Build.Model.Contains("EA600") || Build.Model.Contains("EA602") || Build.Model.Contains("EA520");
                 if (Build.Model.Contains("EA600") || Build.Model.Contains("EA602"))
                 {
                     context.RegisterReceiver(myRecv, new IntentFilter(RECEIVE_DATA));
+                    isRegistered = true;
                     sm.SwitchOutputMode(0);
                 }
                 else if (Build.Model.Contains("EA520"))
                 {
                     context.RegisterReceiver(myRecv, new IntentFilter(RECEIVE_DATA_EA520));
+                    isRegistered = true;
                     enableScan(context, false);
                 }
 
